@@ -1,0 +1,11 @@
+using CCWin;
+using DraraNo.GMenuSetting;
+
+namespace DraraNo
+{
+    public partial class GMenu : CCSkinMain
+    {
+        private void ea() { Opacity = SkinOpacity = CGMenuSetting.getInstance().CGMenuConfig.Opacity; }
+
+    }
+}
