@@ -1,4 +1,3 @@
-using CSDevHelper.Communation;
 using DraraNo.BrateNex.DevUSBEvent;
 using DraraNo.BrateNex.Main;
 

@@ -1,7 +1,4 @@
 using System;
-using CSDevHelper.Device;
-using CSDevHelper.Communation;
-using CSDDCHelperLib;
 
 namespace DraraNo.BrateNex.DevUSBEvent
 {
