@@ -91,7 +91,7 @@ namespace DraraNo
             try {
                 // While the screen-open flag is clear, the form is made fully transparent when the
                 // menu opens. GMenuScreenOpenSetOpacityClose also sets the flag.
-                if (!CGMenu.G_bScreenOpenFlag) {
+                if (!G_bScreenOpenFlag) {
                     BeginInvoke(new Action(
                                     () => {
                                         this.GMenuScreenOpenSetOpacityClose();
@@ -100,7 +100,7 @@ namespace DraraNo
                     );
                 }
             } catch (Exception ex) {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
             }
             // Opacity is kept as 0 to 1 and the trackbar as 0 to 100, so 0.5 becomes 50. The cast
@@ -154,7 +154,7 @@ namespace DraraNo
 
             // Without DDC/CI support the middle panel is disabled and image ratio is hidden.
             // Source, volume and mute are then not read from the monitor.
-            if (!CGMenu.G_bSupportDDCCICommand)
+            if (!G_bSupportDDCCICommand)
             {
                 this.tableLayoutPanelDisplay_Midle.BeginInvoke(
                     this.delegateControlUpdateState, this.tableLayoutPanelDisplay_Midle, false
@@ -227,7 +227,7 @@ namespace DraraNo
                     );
                 }
                 catch (Exception ex) {
-                    ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                    ILog log = LogManager.GetLogger(LOG_TAG);
                     log.Error(ex.ToString());
                 }
             }
@@ -261,7 +261,7 @@ namespace DraraNo
             }
             catch (Exception ex)
             {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
             }
         }
@@ -270,22 +270,22 @@ namespace DraraNo
         {
             // Opacity goes to 0 only on the change from closed to open, so repeated calls post
             // nothing further.
-            if (!CGMenu.G_bScreenOpenFlag)
+            if (!G_bScreenOpenFlag)
             {
                 this.BeginInvoke(new Action(() => {this.Opacity = 0;})); 
             }
-            CGMenu.G_bScreenOpenFlag = true;
+            G_bScreenOpenFlag = true;
         }
 
         public void GMenuScreenCloseSetOpacityOpen()
         {
             //close menu when switching computer/source or Plug PC
-            if (CGMenu.G_bScreenOpenFlag)
+            if (G_bScreenOpenFlag)
             {
                 // Opacity returns to 1 only on the change from open to closed.
                 this.BeginInvoke(new Action(() => { this.Opacity = 1; })); 
             }
-            CGMenu.G_bScreenOpenFlag = false;
+            G_bScreenOpenFlag = false;
         }
 
         private void skinTrackBarWinTransparency_ValueChanged(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace DraraNo
             }
             catch (Exception ex)
             {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
             }
         }
@@ -320,9 +320,9 @@ namespace DraraNo
                 // On a failed lookup DeviceName stays null and is still passed to the display
                 // calls below.
                 if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(
-                    CGMenu.G_CurDisplayName, out DeviceName))
+                    G_CurDisplayName, out DeviceName))
                 {
-                    ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                    ILog log = LogManager.GetLogger(LOG_TAG);
                     log.Debug("dicDisplayAndDeviceName.TryGetValue = fail");
                 }
 
@@ -346,7 +346,7 @@ namespace DraraNo
             }
             catch (Exception ex)
             {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
             }
 
@@ -365,7 +365,7 @@ namespace DraraNo
             }
             catch (Exception ex)
             {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
             }
         }
@@ -384,9 +384,9 @@ namespace DraraNo
                     string DeviceName = null;
 
                     if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(
-                        CGMenu.G_CurDisplayName, out DeviceName))
+                        G_CurDisplayName, out DeviceName))
                     {
-                        ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                        ILog log = LogManager.GetLogger(LOG_TAG);
                         log.Debug("dicDisplayAndDeviceName.TryGetValue = fail");
                     }
 
@@ -399,7 +399,7 @@ namespace DraraNo
                 }
                 catch (Exception ex)
                 {
-                    ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                    ILog log = LogManager.GetLogger(LOG_TAG);
                     log.Error(ex.ToString());
                 }
             }
@@ -416,9 +416,9 @@ namespace DraraNo
                 {
                     string DeviceName = null;
                     if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(
-                        CGMenu.G_CurDisplayName, out DeviceName))
+                        G_CurDisplayName, out DeviceName))
                     {
-                        ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                        ILog log = LogManager.GetLogger(LOG_TAG);
                         log.Debug("dicDisplayAndDeviceName.TryGetValue = fail");
                     }
                     
@@ -430,7 +430,7 @@ namespace DraraNo
                 }
                 catch (Exception ex)
                 {
-                    ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                    ILog log = LogManager.GetLogger(LOG_TAG);
                     log.Error(ex.ToString());
                 }
             }
@@ -538,7 +538,7 @@ namespace DraraNo
             }
             catch (Exception ex)
             {
-                ILog log = LogManager.GetLogger(CGMenu.LOG_TAG);
+                ILog log = LogManager.GetLogger(LOG_TAG);
                 log.Error(ex.ToString());
                 InputSourceAllShow();
             }
@@ -552,7 +552,7 @@ namespace DraraNo
             if (!bSendCommand)
             {
                 channgIndex = DDCHelperAPI.getStandardDDCCIValue_CS(
-                    CGMenu.G_DisplayIDIndex,
+                    G_DisplayIDIndex,
                     eVCPOpCode_E.windows_DisplaySource,
                     ref iInputSourceMaxValue);
             }
@@ -595,7 +595,7 @@ namespace DraraNo
                     if (StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__").Equals(
                         Enum.GetName(typeof(Source_E), it))) {
                             DDCHelperAPI.setStandardDDCCIValue_CS(
-                                CGMenu.G_DisplayIDIndex,
+                                G_DisplayIDIndex,
                                 eVCPOpCode_E.windows_DisplaySource,
                                 it);
 
@@ -634,7 +634,7 @@ namespace DraraNo
             // The hotkey does nothing without DDC/CI support, or when a non-empty capabilities
             // string lacks line-out volume. An empty capabilities string does not block it.
             if (
-                !CGMenu.G_bSupportDDCCICommand ||
+                !G_bSupportDDCCICommand ||
                     ((!string.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites)) &&
                     (!(judgeCapStringSupport((byte)eVCPOpCode_E.LineOutVolume))))
                 )
@@ -679,7 +679,7 @@ namespace DraraNo
             if (bSendCommand)
             {
                 DDCHelperAPI.setStandardDDCCIValue_CS(
-                    CGMenu.G_DisplayIDIndex,
+                    G_DisplayIDIndex,
                     eVCPOpCode_E.LineOutVolume,
                     channgIndex);
             }
@@ -687,7 +687,7 @@ namespace DraraNo
             {
                 int rel = 0;
                 channgIndex = DDCHelperAPI.getStandardDDCCIValue_CS(
-                    CGMenu.G_DisplayIDIndex,
+                    G_DisplayIDIndex,
                     eVCPOpCode_E.LineOutVolume,
                     ref rel);
                 CGMenuSetting.getInstance().CGMenuDataDisplay.Volume = CGMenuData.KeepValue0_100(channgIndex);
@@ -750,14 +750,14 @@ namespace DraraNo
                 if (CGMenuSetting.getInstance().CGMenuDataDisplay.Mute)
                 {
                     DDCHelperAPI.setStandardDDCCIValue_CS(
-                        CGMenu.G_DisplayIDIndex,
+                        G_DisplayIDIndex,
                         eVCPOpCode_E.MuteSpeaker,
                         1);
                 }
                 else
                 {
                     DDCHelperAPI.setStandardDDCCIValue_CS(
-                        CGMenu.G_DisplayIDIndex,
+                        G_DisplayIDIndex,
                         eVCPOpCode_E.MuteSpeaker,
                         2);
                 }
@@ -772,7 +772,7 @@ namespace DraraNo
                 // The return value is what gets compared, not channgIndex. Only a reading of 1
                 // counts as muted; anything else counts as unmuted.
                 if (DDCHelperAPI.getStandardDDCCIValue_CS(
-                        CGMenu.G_DisplayIDIndex,
+                        G_DisplayIDIndex,
                         eVCPOpCode_E.MuteSpeaker,
                         ref channgIndex)
                     == 1)

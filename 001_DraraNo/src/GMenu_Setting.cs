@@ -64,82 +64,86 @@ namespace DraraNo
 
         #region UpgradeVersion
 
+        /// <summary>
+        /// 运维升级相关App/版本检测
+        /// </summary>
         private void GMenu_VersionCheck()
         {
-            lock (brilaroObjectLockThread)
+            lock (lzjObjectLockThread)
             {
                 if (!CInternet.IsConnected())
                 {
                     return;
                 }
 
-                webClient.Encoding = System.Text.Encoding.UTF8;
+                webClient.Encoding = Encoding.UTF8;
                 webClient.Headers.Add("User-Agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
                 webClient.Headers.Add("Content-Type", "application/json; charset=UTF-8");
-
-                string sHttpRequest = CUpgradeConfig.getCUpgradeConfig_c().url;
-
+                string sHttpRequestUpdateInfoTmp = UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().url;
                 dClientRequest.Clear();
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().productId, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().productId), CUpgradeConfig.getCUpgradeConfig_c().productId);
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().channelId, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().channelId), CUpgradeConfig.getCUpgradeConfig_c().channelId);
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().clientPackageName, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().clientPackageName), CUpgradeConfig.getCUpgradeConfig_c().clientPackageName);
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().versionNum, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().versionNum), Application.ProductVersion.Replace(".", string.Empty));
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().mac, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().mac), CWinSysInfoGet.GetMacAddress());
-                dClientRequest.Add(CNameReflecte.GetVarName(CUpgradeConfig.getCUpgradeConfig_c().exeCptionString, (string it) =>
-                        CUpgradeConfig.getCUpgradeConfig_c().exeCptionString), CUpgradeConfig.getCUpgradeConfig_c().exeCptionString);
-
-                string sPostDataEncode = CHttpStringDeal.stringAndVersus(dClientRequest);
-                sHttpRequest = string.Format("{0}{1}", sHttpRequest, sPostDataEncode);
-
-                if (updateTheServerVersion(sHttpRequest))
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().productId, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().productId), UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().productId);
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().channelId, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().channelId), UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().channelId);
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().clientPackageName, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().clientPackageName), UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().clientPackageName);
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().versionNum, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().versionNum), Application.ProductVersion.Replace(".", string.Empty));
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().mac, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().mac), CWinSysInfoGet.GetMacAddress());
+                dClientRequest.Add(CNameReflecte.GetVarName(UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().exeCptionString, it => UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().exeCptionString), UpgradeConfig.CUpgradeConfig.getCUpgradeConfig_c().exeCptionString);
+                string sParameterStringTmp = CHttpStringDeal.stringAndVersus(dClientRequest);
+                sHttpRequestUpdateInfoTmp = String.Format("{0}{1}", sHttpRequestUpdateInfoTmp, sParameterStringTmp);
+                //if not null has been got from httprequest
+                if (updateTheServerVersion(sHttpRequestUpdateInfoTmp))
                 {
-                    if (CResponPackage_c != null && CResponPackage_c.data != null && CResponPackage_c.data.versionName != null)
+                    if (CResponPackage_c != null && CResponPackage_c.data != null &&
+                        CResponPackage_c.data.versionName != null)
                     {
                         if (!string.IsNullOrEmpty(CResponPackage_c.data.versionName))
                         {
                             sNewVersionName = CResponPackage_c.data.versionName;
                         }
+                        //-显示/-检查
                         controlTextAttachChange(skinLabelUpgrade_NewVersion, sNewVersionName);
 
+                        //clientUrl!="", autoUpgradeFlag==true
                         try
                         {
-                            if ((StringDeal.CompareVersion(sNewVersionName, Application.ProductVersion)))//新版本大于旧版本
+                            //Upgrade Check App(Need App Download)
+                            if (StringDeal.CompareVersion(sNewVersionName, Application.ProductVersion))
                             {
+                                //2019.01.05 Download Last Deal
                                 CDirDeal.DeleteFileInForderPathByName(CUpgradeExeConfig.sUpgradeExeCfgPath, Application.ProductName, ".zip");
 
-                                int size = Convert.ToInt32(CResponPackage_c.data.clientSize);
-                                if (size <= 0)
+                                //(clientSize != 0)
+                                int iDownSize = Convert.ToInt32(CResponPackage_c.data.clientSize);
+                                if (iDownSize <= 0)
                                 {
-                                    LogManager.GetLogger(LOG_TAG).Error(string.Format("iDownSize = {0}", size));
+                                    LogManager.GetLogger(LOG_TAG).Error("iDownSize = " + iDownSize);
                                     return;
                                 }
-                                downloadFileList.Add(new DownloadFileInfo(
-                                           CResponPackage_c.data.downloadUrl,
-                                           string.Format("{0}_V{1}.zip", Application.ProductName, CResponPackage_c.data.versionName),
-                                           CResponPackage_c.data.versionName,
-                                           size));
-
+                                string sDownloadFileName = string.Format("{0}_V{1}{2}", Application.ProductName, CResponPackage_c.data.versionName, ".zip");
+                                if (sDownloadFileName.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+                                {
+                                    LogManager.GetLogger(LOG_TAG).Error("Invalid download file name: " + sDownloadFileName);
+                                    return;
+                                }
+                                //创建下载自动升级列表
+                                downloadFileList.Add(new DownloadFileInfo(CResponPackage_c.data.downloadUrl,
+                                    sDownloadFileName, CResponPackage_c.data.versionName, iDownSize));
                                 UpgradeFileDownloadStart();
                             }
                         }
                         catch (Exception ex)
                         {
                             LogManager.GetLogger(LOG_TAG).Error(ex.ToString());
+                            return;
                         }
                     }
                 }
                 else
                 {
+                    //Version unkown        
                     controlTextAttachChange(skinLabelUpgrade_NewVersion, Application.ProductVersion);
                     sNewVersionName = Application.ProductVersion;
                 }
             }
-        }
 
         private bool updateTheServerVersion(string sHttpRequest)
         {
