@@ -29,7 +29,7 @@ namespace CCWin.SkinControl
 
     public static class GeneralUtil
     {
-        public static bool IsNullOrEmpty(string value)
+        public static bool IsNullOrEmpty(this string value)
         {
             return string.IsNullOrEmpty(value);
         }
