@@ -144,6 +144,7 @@ namespace DraraNo
                     sNewVersionName = Application.ProductVersion;
                 }
             }
+        }
 
         private bool updateTheServerVersion(string sHttpRequest)
         {
