@@ -240,7 +240,7 @@ namespace DraraNo
             this.radioButton__LightFX_Off.AutoSize = true;
             this.radioButton__LightFX_Off.Font = new System.Drawing.Font("宋体", 10.5F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
             this.radioButton__LightFX_Off.Location = new System.Drawing.Point(3, 33);
-            this.radioButton__LightFX_Off.Name = "radioButton__LightFX_Off";
+            this.radioButton__LightFX_Off.Name = "radioButton__CG_LightFX_Off";
             this.radioButton__LightFX_Off.Size = new System.Drawing.Size(49, 18);
             this.radioButton__LightFX_Off.TabIndex = 79;
             this.radioButton__LightFX_Off.TabStop = true;

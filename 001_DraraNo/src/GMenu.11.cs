@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 
 using CToolClassLib;
 using IniFileDealLib;
-using CUpgradeConfig;
 
 namespace DraraNo
 {

@@ -8,35 +8,16 @@ using System.Windows.Forms;
 using log4net;
 using CCWin;
 using CCWin.SkinControl;
-using CSkin;
-using UpgradeLogicLib;
-using Communication.Tool.IniFileDeal;
-using DraraNo.Tool.SysTool;
-using IOSettingClassLib;
 using CSDDCHelperAPILib.VCPCodeCmd;
 using DraraNo.GMenuSetting;
-using IOSettingClassLib.XMLDeal;
-using CSkin.SkinStrAttribute;
-using GMenuText;
-using WFG_Tool.CommonTool;
 using System.Speech.Synthesis;
-using CSDDCHelperAPILib.GetDisplayInfo;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Communication.Tool.CommDeal;
-using Communication.Tool.HexByteCommDeal;
 using Newtonsoft.Json.Linq;
-using DraraNo.GMenu_ExternData;
 using CSDDCHelperAPILib;
 using CCSkinControlUILib;
-using WinFormAPILib;
-using CStructMsg;
 using CToolClassLib.Sys;
 using CToolClassLib.StrDeal;
-using CSLanguage;
-using Hardware;
-using CIODealLib;
-using CUpgradeConfig;
 #endregion
 
 namespace DraraNo
@@ -216,7 +197,7 @@ namespace DraraNo
                                     tableLayoutPanel_HDR.Enabled = false;
                                     tableLayoutPanel_HDRMode.Enabled = true;
                                 }));
-                                RadioButtonStateEnable<CGMenuBRISALIOExtVCPCmd.HDRMode_E>(tableLayoutPanel_HDR, iHDRMaxValue);
+                                RadioButtonStateEnable<CGMenuBRISALIOExtVCPCmd.HDRMode_E>(tableLayoutPanel_HDRMode, iHDRMaxValue);
                                 // The panel and enum type are kept in fields because the sending
                                 // path never runs this detection. A call with bSendCommand true
                                 // relies on an earlier read pass having set HDRLayoutPanel and
@@ -231,7 +212,7 @@ namespace DraraNo
                                     tableLayoutPanel_HDR.Enabled = true;
                                     tableLayoutPanel_HDRMode.Enabled = false;
                                 }));
-                                RadioButtonStateEnable<CGMenuBRISALIOExtVCPCmd.HDR_E>(tableLayoutPanel_HDRMode, iHDRMaxValue); 
+                                RadioButtonStateEnable<CGMenuBRISALIOExtVCPCmd.HDR_E>(tableLayoutPanel_HDR, iHDRMaxValue); 
                                 HDRLayoutPanel = tableLayoutPanel_HDR;
                                 HDRTypeEnum = typeof(CGMenuBRISALIOExtVCPCmd.HDR_E);
                             }

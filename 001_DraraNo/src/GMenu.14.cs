@@ -13,6 +13,7 @@ using DraraNo.GMenuSetting;
 using CToolClassLib.StrDeal;
 using CCWin.SkinControl;
 using CSDDCHelperAPILib;
+using VCPCodeCmd = CSDDCHelperAPILib.VCPCodeCmd;
 
 namespace DraraNo
 {
@@ -173,12 +174,12 @@ namespace DraraNo
                         c.Enabled = bState;
                     }
                 });
-            // Blue is disabled only in Wave_Light_10. RainBow is disabled in Wave_Light_10,
-            // Custom_1 and Custom_12. User-define is hidden in DEFAULT_0 and Wave_Light_10. The
+            // Blue is disabled only in Discolor. RainBow is disabled in Discolor, Static and
+            // Flashing. User-define is hidden in Audio and Discolor. The
             // last funcSupportUiDeal argument is true only for modes 4, 5, 6, 8, 9 and 13. A mode
             // not listed here leaves every control as it was.
             if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode == 
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.DEFAULT_0)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Audio)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -188,7 +189,7 @@ namespace DraraNo
                 tableLayoutPanelLightFXPatternUserDef.Visible = false;
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Custom_1)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Static)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, false);
@@ -202,7 +203,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_2)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_SimpleShift)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -216,7 +217,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_3)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_GradientShift)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -230,7 +231,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_4)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_SimpleFilling)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -244,7 +245,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, true);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_5)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_1WayFilling)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -258,7 +259,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, true);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_6)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_2WayFilling)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -272,7 +273,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, true);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_7)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Breathing)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -286,7 +287,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_8)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_MotionPoint)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -300,7 +301,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, true);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_9)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Zoom)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -314,7 +315,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, true);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Wave_Light_10)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Discolor)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, false);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, false);
@@ -322,7 +323,7 @@ namespace DraraNo
                 tableLayoutPanelLightFXPatternUserDef.Visible = false;
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Blue_Light_11)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_WaterWave)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);
@@ -336,7 +337,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Custom_12)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Flashing)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, false);
@@ -350,7 +351,7 @@ namespace DraraNo
                     skinLabelLightFX__ForegroundB, judgeFuncOpen, false);
             }
             else if (CGMenuSetting.getInstance().CGMenuDataLightFX.LightFXMode ==
-                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.Reserve_Custom_13)
+                (int)VCPCodeCmd.CGMenuBRISALIOExtVCPCmd.LightFXMode_E.LightFXMode_Demo)
             {
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_Blue, true);
                 funcSetControlEnableValue(radioButtonLightFX__Pattern_RainBow, true);

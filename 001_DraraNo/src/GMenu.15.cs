@@ -29,8 +29,6 @@ using Microsoft.CSharp.RuntimeBinder;
 using CCWin.SkinControl;
 using System.Timers;
 using UpgradeConfig;
-using CToolClassLib.File;
-using CToolClassLib.Http;
 using log4net;
 using DraraNo.UserException;
 using ILoggerLib;
@@ -38,17 +36,13 @@ using CToolClassLib.UIControl;
 using CSDDCHelperAPILib;
 using CToolClassLib.App;
 using CSDDCHelperAPILib.VCPCodeCmd;
-using CToolClassLib.LibLoad;
 using CCSkinControlUILib;
-using DraraNo.CDDCCI.UI;
-using DraraNo.GMenuToolUsePathControl;
 using System.Diagnostics.Eventing.Reader;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuUICmdVal;
 using System.Linq.Expressions;
 using CSeparatorLib;
 using System.Security.Cryptography;
 using DraraNo;
-using DraraNo.ToolUse;
 namespace DraraNo
 {
     public partial class GMenu : CCWin.CCSkinMain

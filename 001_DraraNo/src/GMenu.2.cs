@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CToolClassLib.StrDeal;
 using CToolClassLib.UIControl;
-using CToolClassLib.BoxUI;
 using CSDDCHelperAPILib;
 using CSDDCHelperAPILib.VCPCodeCmd;
 using DraraNo.GMenuSetting;

@@ -6,7 +6,6 @@ using CSDDCHelperAPILib;
 using CSDDCHelperAPILib.VCPCodeCmd;
 using CCWin.SkinControl;
 using DraraNo.GMenuSetting;
-using CToolClassLib.Data;
 
 namespace DraraNo
 {

@@ -5,7 +5,6 @@ using CCWin.SkinControl;
 using CToolClassLib.Sys;
 using CToolClassLib.UIControl;
 using CToolClassLib.StrDeal;
-using CToolClassLib.BoxUI;
 using CSDDCHelperAPILib;
 using CSDDCHelperAPILib.VCPCodeCmd;
 using DraraNo.GMenuSetting;

@@ -1,7 +1,6 @@
 using CCWin.SkinControl;
 using CCWin.SkinClass;
 using log4net;
-using IniFileDealLib.IniFileDeal;
 using CCWin;
 using CSDDCHelperAPILib;
 using CDirectoryDealLib;

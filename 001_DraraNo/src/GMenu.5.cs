@@ -8,12 +8,10 @@ using log4net;
 using CCWin.SkinControl;
 using CCWin;
 using CSDDCHelperAPILib;
-using CUpgradeConfig;
-using CGlobalClassLib;
+using VCPCodeCmd = CSDDCHelperAPILib.VCPCodeCmd;
 using CDirectoryDealLib;
 using CToolClassLib;
 using CStorageLib;
-using CToolUILib;
 using CCSkinControlUILib;
 
 namespace DraraNo

@@ -5,62 +5,13 @@ using System.Drawing;
 
 using DraraNo.Properties;
 
-using BurnOutCheck;
-using CommonClass;
-using CusPictureBox;
-using CustomUserControl;
-using DownloadAndInstallPackage;
-using SelfHelpTroubleshooting;
-using FUpgrade;
-using GetGraphicsCard;
-using GpuDetection;
-using ReadWriteConfig;
-using HexToChangeBuff;
-using Keyboard_Color;
-using MyForm;
-using NDevice;
-using WallpaperBackgroundSetting;
-using WFDThirdPartyProtocol;
-using WriteLogs;
-using SetupFolder;
-using SetupFile;
-using WFDRequest;
-using VerifyIntegrity;
-using ReadIniData;
-using CSystem;
-using LightBar;
-using Multiscreen;
-using VDBMonitorCtrl;
-using WrapDataList;
-using FPSCalculation;
-using StringExtensionCustomMethod;
-using GetWqhdBitrateAlgorithm;
-using DealModeByCmd;
-using SqlitePackage;
-using SerialPortUpgrade;
 
-using UIgmenubaseopenadvance;
-using UIgmenubaseopensetting;
-using UIgmenuvideosuperrescreen;
-using UIgmenumodejustadvancedsetting;
-using UIgmenulowbluemodes;
 
-using UsageTime;
-using SSHGManualCheckUpgrade;
-using SSHGReferenceNoteTxt;
-using SSHGAutoCheckUpgrade;
 
-using IniDataDealLib;
 
-using Drag_Screen_Function;
 
-using _Capture;
 
-using HelpUser;
-using CBasicDataClassDealLib;
-using GameSynchronizationLib;
 
-using UIgametestsystemtestwindow;
 
 
 
@@ -755,7 +706,7 @@ namespace DraraNo
             this.toolStripButtonGMode__Gamer1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButtonGMode__Gamer1.Margin = new System.Windows.Forms.Padding(0);
             this.toolStripButtonGMode__Gamer1.MergeIndex = 0;
-            this.toolStripButtonGMode__Gamer1.Name = "toolStripButtonGMode__Gamer1";
+            this.toolStripButtonGMode__Gamer1.Name = "toolStripButtonGMode__User1";
             this.toolStripButtonGMode__Gamer1.Size = new System.Drawing.Size(190, 180);
             this.toolStripButtonGMode__Gamer1.Text = "Gamer1";
             this.toolStripButtonGMode__Gamer1.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
@@ -770,7 +721,7 @@ namespace DraraNo
             this.toolStripButtonGMode__Gamer2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButtonGMode__Gamer2.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButtonGMode__Gamer2.Margin = new System.Windows.Forms.Padding(0);
-            this.toolStripButtonGMode__Gamer2.Name = "toolStripButtonGMode__Gamer2";
+            this.toolStripButtonGMode__Gamer2.Name = "toolStripButtonGMode__User2";
             this.toolStripButtonGMode__Gamer2.Size = new System.Drawing.Size(190, 180);
             this.toolStripButtonGMode__Gamer2.Text = "Gamer2";
             this.toolStripButtonGMode__Gamer2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -784,7 +735,7 @@ namespace DraraNo
             this.toolStripButtonGMode__Gamer3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButtonGMode__Gamer3.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButtonGMode__Gamer3.Margin = new System.Windows.Forms.Padding(0);
-            this.toolStripButtonGMode__Gamer3.Name = "toolStripButtonGMode__Gamer3";
+            this.toolStripButtonGMode__Gamer3.Name = "toolStripButtonGMode__User3";
             this.toolStripButtonGMode__Gamer3.Size = new System.Drawing.Size(190, 180);
             this.toolStripButtonGMode__Gamer3.Text = "Gamer3";
             this.toolStripButtonGMode__Gamer3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CSkin;
 using System.Threading;
 using System.Drawing.Imaging;
 using System.Linq;
@@ -12,51 +11,30 @@ using log4net;
 
 using CToolClassLib;
 using CToolClassLib.Sys;
-using CToolClassLib.User;
 using CToolClassLib.ClassDeal;
 using CToolClassLib.StrDeal;
-using CToolClassLib.Sys.SSH;
-using CToolClassLib.Net.FileDownload;
-using CToolClassLib.Storage;
-using CToolClassLib.Windows_API;
-using CToolClassLib.Windows_API.WAPI_Comm;
 
 using CDirectoryDealLib;
 using CLog4NetLib;
 using CStorageLib;
-using CStorageLib.CStorageRW;
 
 using IniFileDealLib;
 
-using CUpgradeConfig;
-using CUpgradeConfig.UpgradeConfigXML;
-using CUpgradeConfig.ForceUpgradeConfigXML;
 
 using CCWin;
-using CCWin.CustomerControl;
 using CCWin.SkinControl;
 using CCWin.SkinClass;
 
 using CSeparatorLib;
 
-using CMutiLanguage;
-using CMutiLanguage.MLGlobalDef;
 
-using DraraNo.GMenuDef;
-using CEventConsumeLib;
 
-using LightFXLib;
 
-using DraraNo.KeyBoardProcessHook;
-using CToolClassLib.Sys.MouseOrKeyBoardPlatformHook;
-using GMenuToolClassLib;
 
 using Newtonsoft.Json;
 
-using CSSCommLib;
 using System.Net.NetworkInformation;
 
-using DraraNo.SmoothFunction;
 using System.Linq.Expressions;
 using CSDDCHelperAPILib;
 using CSDDCHelperAPILib.VCPCodeCmd;

@@ -11,23 +11,17 @@ using log4net;
 using CCWin;//dependent on CSkin.dll
 using CCWin.SkinControl;
 
-using CToolClassLib.DeviceID;
-using CToolClassLib.FileDeal;
 using CToolClassLib.Sys;
-using CToolClassLib.Common;
-using CToolClassLib.Err;
 using CToolClassLib.App;
 using CToolClassLib.StrDeal;
-using CToolClassLib.DLLHelper;
 
 using CSDDCHelperAPILib;
 using CSDDCHelperAPILib.VCPCodeCmd;
-using CSDDCHelperAPILib.EDIDDeal;
-using CSDDCHelperAPILib.DataPackage;
+using eVCPOpCode_E = CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E;
+using Source_E = CSDDCHelperAPILib.VCPCodeCmd.CGMenuUICmdVal.Source_E;
 
 using DraraNo.GMenuSetting;
 using DraraNo.GMenuData;
-using DraraNo.GMenuLanguage;
 
 namespace DraraNo
 {

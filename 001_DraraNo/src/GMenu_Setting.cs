@@ -2,6 +2,7 @@ using CCWin;
 using CCWin.SkinControl;
 using CDirectoryDealLib;
 using CSDDCHelperAPILib;
+using VCPCodeCmd = CSDDCHelperAPILib.VCPCodeCmd;
 using CStorageLib.XMLConfig;
 using CToolClassLib.ClassDeal;
 using CToolClassLib.InternetDeal;

@@ -134,6 +134,11 @@ namespace CCWin.SkinControl
 
     public class SkinPictureBox : PictureBox
     {
+        public SkinPictureBox()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
     }
 
     /// <summary>A line across the control, LineHeight pixels thick.</summary>
@@ -169,6 +174,15 @@ namespace CCWin.SkinControl
 
     public class SkinTrackBar : TrackBar
     {
+        /// <summary>
+        /// A skinned track bar runs from 0 to 100 unless the designer says otherwise.
+        /// </summary>
+        public SkinTrackBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            Maximum = 100;
+        }
+
         public Image Bar { get; set; }
         public Image Track { get; set; }
         public HSLTrackBarStyle BarStyle { get; set; }
@@ -177,6 +191,11 @@ namespace CCWin.SkinControl
 
     public class SkinProgressBar : ProgressBar
     {
+        public SkinProgressBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public enum TxtFormat
         {
             None,
@@ -382,6 +401,11 @@ namespace CCWin.SkinControl
 
     public class SkinTabPage : TabPage
     {
+        public SkinTabPage()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Image TabItemImage { get; set; }
     }
 
@@ -418,6 +442,11 @@ namespace CCWin.SkinControl
     /// <summary>The menu colours of SkinToolStrip and SkinContextMenuStrip.</summary>
     public class SkinToolStrip : ToolStrip
     {
+        public SkinToolStrip()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Color Arrow { get; set; }
         public Color Back { get; set; }
         public int BackRadius { get; set; }

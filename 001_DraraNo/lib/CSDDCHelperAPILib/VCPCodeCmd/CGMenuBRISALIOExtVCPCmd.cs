@@ -85,13 +85,17 @@ namespace CSDDCHelperAPILib.VCPCodeCmd
         }
 
         /// <summary>
-        /// Values of Gamma_12.
+        /// Values of Gamma_12. Gamma1 to Gamma3 are the same values under the names of the gamma
+        /// buttons, which GMenu parses to disable the ones above the monitor's maximum.
         /// </summary>
         public enum Gamma_E
         {
             Gamma22 = 0,
             Gamma25 = 1,
             Gamma28 = 2,
+            Gamma1 = Gamma22,
+            Gamma2 = Gamma25,
+            Gamma3 = Gamma28,
         }
 
         /// <summary>
@@ -154,24 +158,25 @@ namespace CSDDCHelperAPILib.VCPCodeCmd
         }
 
         /// <summary>
-        /// Values of the light effect mode (sub-code 0x61).
+        /// Values of the light effect mode (sub-code 0x61), named as the mode buttons are, in their
+        /// order on the page.
         /// </summary>
         public enum LightFXMode_E
         {
-            DEFAULT_0 = 0,
-            Custom_1 = 1,
-            Reserve_Custom_2 = 2,
-            Reserve_Custom_3 = 3,
-            Reserve_Custom_4 = 4,
-            Reserve_Custom_5 = 5,
-            Reserve_Custom_6 = 6,
-            Reserve_Custom_7 = 7,
-            Reserve_Custom_8 = 8,
-            Reserve_Custom_9 = 9,
-            Wave_Light_10 = 10,
-            Blue_Light_11 = 11,
-            Custom_12 = 12,
-            Reserve_Custom_13 = 13,
+            LightFXMode_Audio = 0,
+            LightFXMode_Static = 1,
+            LightFXMode_SimpleShift = 2,
+            LightFXMode_GradientShift = 3,
+            LightFXMode_SimpleFilling = 4,
+            LightFXMode_1WayFilling = 5,
+            LightFXMode_2WayFilling = 6,
+            LightFXMode_Breathing = 7,
+            LightFXMode_MotionPoint = 8,
+            LightFXMode_Zoom = 9,
+            LightFXMode_Discolor = 10,
+            LightFXMode_WaterWave = 11,
+            LightFXMode_Flashing = 12,
+            LightFXMode_Demo = 13,
         }
 
         /// <summary>
