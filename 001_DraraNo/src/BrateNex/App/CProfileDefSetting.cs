@@ -1,7 +1,6 @@
 using CToolClassLib.StrDeal;
 using CDirectoryDealLib;
 using CToolClassLib;
-using CToolClassLib.DataConvert;
 using System;
 using System.Collections.Generic;
 using System.IO;

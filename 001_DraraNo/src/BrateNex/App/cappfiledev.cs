@@ -36,7 +36,7 @@ namespace DraraNo.BrateNex.App
         {
             for (int i = 0; i < cProfileDefSettingReset.lsFileName.Count; i++)
             {
-                if (!File.Exists(cProfileDefSetting.getPathByFileIndex(i)))
+                if (!System.IO.File.Exists(cProfileDefSetting.getPathByFileIndex(i)))
                 {
                     CDirDeal.copyOneFile(cProfileDefSettingReset.getPathByFileIndex(i), cProfileDefSetting.getPathByFileIndex(i));
                 }

@@ -1,9 +1,6 @@
-using CSkin;
 using CSystemLib.DiagnosticSelf.ProcessSelf;
 using CToolClassLib.App;
-using CToolClassLib.Json.SerializerJsonNet;
 using CToolClassLib.StrDeal;
-using CToolClassLib.SysEnvirDeal;
 using System;
 using System.Diagnostics;
 using System.Drawing;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DraraNo.BrateNex.Main.KeyBoard;
-using DraraNo.BrateNex.Main.KeyBoard.CMainDefine;
+using static DraraNo.BrateNex.Main.KeyBoard.CMainDefine;
 using CToolClassLib.ClassDeal;
 namespace DraraNo.BrateNex.Main.HotKey
 {

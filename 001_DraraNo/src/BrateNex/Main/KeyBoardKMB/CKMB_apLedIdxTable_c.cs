@@ -1,4 +1,3 @@
-using DraraNo.BrateNex.Dev.CDeviceKMB;
 using DraraNo.BrateNex.Main.Macro;
 namespace DraraNo.BrateNex.Main.KeyBoardKMB
 {

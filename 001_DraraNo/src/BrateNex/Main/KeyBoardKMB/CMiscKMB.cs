@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using CStorageLib.XMLConfig;
 using log4net;
 using DraraNo.BrateNex.App;
-using DraraNo.BrateNex.Dev.CDeviceKMB;
+using static DraraNo.BrateNex.Dev.CDeviceKMB;
 
 namespace DraraNo.BrateNex.Main.KeyBoardKMB
 {

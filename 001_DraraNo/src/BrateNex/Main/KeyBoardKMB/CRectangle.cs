@@ -1,5 +1,4 @@
 using System.Drawing;
-using DraraNo.BrateNex.Dev.CDeviceKMB;
 using DraraNo.BrateNex.Main.Macro;
 namespace DraraNo.BrateNex.Main.KeyBoardKMB
 {//显示矩形框的

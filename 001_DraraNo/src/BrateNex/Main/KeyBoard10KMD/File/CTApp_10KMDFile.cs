@@ -3,7 +3,7 @@ using log4net;
 using System;
 using System.Reflection;
 using DraraNo.BrateNex.App;
-using DraraNo.BrateNex.Dev.CDevice10KMD;
+using static DraraNo.BrateNex.Dev.CDevice10KMD;
 using DraraNo.BrateNex.Main.Macro;
 
 namespace DraraNo.BrateNex.Main.KeyBoard10KMD.File

@@ -1,7 +1,7 @@
 using CStorageLib.XMLConfig;
 using System;
 using DraraNo.BrateNex.App;
-using DraraNo.BrateNex.Dev.CDeviceAZ2;
+using static DraraNo.BrateNex.Dev.CDeviceAZ2;
 using DraraNo.BrateNex.Main.MouseAZ2;
 using DraraNo.BrateNex.Main.Macro;
 
