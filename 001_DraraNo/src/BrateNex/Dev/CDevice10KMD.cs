@@ -1,5 +1,3 @@
-using CSkin;
-using CSkin.UserControlDeal;
 using CStorageLib;
 using CSystemLib.Kernel32.Tick;
 using log4net;
@@ -16,9 +14,6 @@ using DraraNo.BrateNex.Main.KeyBoard;
 using DraraNo.BrateNex.Main.KeyBoard10KMD.File;
 using static DraraNo.BrateNex.Main.KeyBoard.CMainControl;
 using static DraraNo.BrateNex.Main.KeyBoard.CMainDefine;
-using static DraraNo.BrateNex.Main.KeyBoard10KMD.CMain_SetMacro;
-using static DraraNo.BrateNex.Main.KeyBoard10KMD.CMain_SetOtherFunction;
-using static DraraNo.BrateNex.Main.KeyBoard10KMD.CMain_SetVersText;
 
 namespace DraraNo.BrateNex.Dev
 {

@@ -1,4 +1,3 @@
-using CSkin;
 using CSystemLib.Kernel32.Tick;
 using CToolClassLib;
 using CToolClassLib.ClassDeal;

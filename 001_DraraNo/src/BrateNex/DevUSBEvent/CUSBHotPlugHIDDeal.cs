@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CSDevHelper.Device;
-using CSDevHelper.Communation;
-using CSDevHelper.Message;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Security;
 using System.Collections.Concurrent;
 using log4net;
-using CSDDCHelperLib;
 using DraraNo.BrateNex.Dev;
 using DraraNo.BrateNex.Main;
 using WindowsUSBAPI = USBHIDControl.WindowsUSBAPI;

@@ -5,7 +5,7 @@ using log4net;
 using System.IO;
 using System.Xml.Serialization;
 using CStorageLib.XMLConfig;
-using DraraNo.BrateNex.Dev.CDeviceOA6;
+using static DraraNo.BrateNex.Dev.CDeviceOA6;
 
 namespace DraraNo.BrateNex.Main.MousePadOA6.File
 {
