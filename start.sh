@@ -4,4 +4,5 @@ set -e
 cd "$(dirname "$0")"
 dotnet build DraraNo.sln
 export MONO_IOMAP=all
-exec xvfb-run -a mono 002_USBCSharpLib/example/bin/Debug/net48/USBLibExample.exe "$@"
+cd 001_DraraNo/bin/Debug/net48
+exec xvfb-run -a -s "-screen 0 1600x1000x24" mono DraraNo.exe "$@"

@@ -72,7 +72,7 @@ namespace CCWin.SkinControl
         public ControlState ControlState { get; set; }
         public int DefaultCheckButtonWidth { get; set; }
         public bool LightEffect { get; set; }
-        public int LightEffectBack { get; set; }
+        public Color LightEffectBack { get; set; }
         public Image NormlBack { get; set; }
         public Image MouseBack { get; set; }
         public Image DownBack { get; set; }
@@ -87,7 +87,7 @@ namespace CCWin.SkinControl
         public ControlState ControlState { get; set; }
         public int DefaultRadioButtonWidth { get; set; }
         public bool LightEffect { get; set; }
-        public int LightEffectBack { get; set; }
+        public Color LightEffectBack { get; set; }
         public Image NormlBack { get; set; }
         public Image MouseBack { get; set; }
         public Image DownBack { get; set; }
@@ -203,8 +203,8 @@ namespace CCWin.SkinControl
             Number,
         }
 
-        public Color Back { get; set; }
-        public Color BarBack { get; set; }
+        public Image Back { get; set; }
+        public Image BarBack { get; set; }
         public bool BarGlass { get; set; }
         public int BarRadius { get; set; }
         public RoundStyle BarRadiusStyle { get; set; }

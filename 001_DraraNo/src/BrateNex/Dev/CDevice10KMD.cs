@@ -12,7 +12,6 @@ using DraraNo.BrateNex.DevUSBEvent;
 using DraraNo.BrateNex.Main;
 using DraraNo.BrateNex.Main.KeyBoard;
 using DraraNo.BrateNex.Main.KeyBoard10KMD.File;
-using static DraraNo.BrateNex.Main.KeyBoard.CMainControl;
 using static DraraNo.BrateNex.Main.KeyBoard.CMainDefine;
 
 namespace DraraNo.BrateNex.Dev

@@ -52,7 +52,7 @@ namespace DraraNo.BrateNex.DevUSBEvent
                         if (WindowsUSBAPI.GetDeviceInterfaceDetail(hDevInfo, ref ifcData, detailIfc, ref size))
                         {
                             // The device path string starts right after the 4-byte cbSize field.
-                            deviceList.Add(Marshal.PtrToStringAuto((IntPtr)((int)detailIfc + 4)));
+                            deviceList.Add(Marshal.PtrToStringAuto(detailIfc + 4));
                         }
 
                         Marshal.FreeHGlobal(detailIfc);

@@ -21,7 +21,6 @@ using log4net;
 using DraraNo.BrateNex.App;
 using DraraNo.BrateNex.Dev;
 using DraraNo.BrateNex.DevUSBEvent;
-using DraraNo.BrateNex.Doc;
 using DraraNo.BrateNex.File.Sync;
 using DraraNo.BrateNex.Main.KeyBoardKMB;
 using DraraNo.BrateNex.Main.MouseAZ2.File;

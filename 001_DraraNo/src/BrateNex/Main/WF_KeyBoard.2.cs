@@ -5,34 +5,23 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CCWin;
-using CToolClassLib.CTAppINIDeal;
 using CToolClassLib.StructDeal;
 using CToolClassLib.ClassDeal;
-using CToolClassLib.CTAppParameterDeal;
 using DraraNo.MutiLanguage;
 using CToolClassLib.StrDeal;
-using CToolClassLib.CTApp_Profile;
 using log4net;
 using log4net.Repository.Hierarchy;
 using DraraNo.BrateNex.Main.HotKey;
 using DraraNo.BrateNex.Main.KeyBoard;
 using DraraNo.BrateNex.Main.KeyBoardKMB;
 using DraraNo.BrateNex.Main.MouseAZ2;
-using DraraNo.BrateNex.Main.KMB;
 using DepandCSkin;
 
-using DraraNo.SingletonDeal;
 using DraraNo.BrateNex.App;
 using DraraNo.BrateNex.Main.Macro;
 
-using DraraNo.BrateNex.Main.Key;
 using DraraNo.BrateNex.DevUSBEvent;
-using DraraNo.InerModel.HotKey;
-using DraraNo.PublicVariable;
-using static DraraNo.InerModel.HotKey.HotKey;
 using DraraNo.BrateNex.Dev;
-using DraraNo.BrateNex.Main.KeyBoard.Action;
-using DraraNo.BrateNex.Main.Macro.Action;
 
 using CToolClassLib.UIControl;
 

@@ -84,7 +84,7 @@ namespace DraraNo.BrateNex.Main
             byte bEffect = CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.effect;
             // True means counterclockwise and false means clockwise, matching the two click
             // handlers below.
-            if (CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].bool_direction == true)
+            if (CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].get_bool_direction() == true)
             {
                 SkinButtonIni(skinButton_Counterclockwise);
             }
@@ -101,7 +101,7 @@ namespace DraraNo.BrateNex.Main
         void SkinButton_Clockwise_Click(object sender, EventArgs e)
         {
             byte bEffect = CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.effect;
-            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].bool_direction = false;
+            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].set_bool_direction(false);
             SkinButtonIni((SkinButton)sender);
             // There is no unchanged-value check here, so clicking the direction that is already
             // selected sends the settings again.
@@ -111,7 +111,7 @@ namespace DraraNo.BrateNex.Main
         void SkinButton_Counterclockwise_Click(object sender, EventArgs e)
         {
             byte bEffect = CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.effect;
-            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].bool_direction = true;
+            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].set_bool_direction(true);
             SkinButtonIni((SkinButton)sender);
             CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[1].CUSBDevice_c.ParameterToDevice(iCurFileIndex, false);
         }

@@ -1,12 +1,9 @@
-using MacroManager;
 using System;
 using System.Reflection;
 using System.Windows.Forms;
 using DraraNo.BrateNex.App;
 using DraraNo.BrateNex.Main;
 using DraraNo.BrateNex.Main.KeyBoardKMB;
-using DraraNo.BrateNex.Materials.UiLgModel;
-using DraraNo.BrateNex.Materials.UseTool;
 
 namespace DraraNo.BrateNex.Main
 {

@@ -1,11 +1,8 @@
 using CCWin;
 using CCWin.SkinClass;
 using CCWin.SkinControl;
-using CSDDCHelpLib;
-using CSkin;
 using CToolClassLib;
 using CToolClassLib.ClassDeal;
-using CUpgradeConfig;
 using DepandCSkin.SkinToolStripDeal;
 using IniFileDealLib;
 using System;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 
-using CommonFormClass;
 using DraraNo.MutiLanguage;
 using DraraNo.BrateNex.DevUSBEvent;
 using DraraNo.BrateNex.Main.KeyBoardKMB;

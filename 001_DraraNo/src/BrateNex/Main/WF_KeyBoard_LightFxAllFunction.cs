@@ -8,7 +8,6 @@ using log4net;
 
 using CCWin.SkinControl;
 
-using CSDDCHelperLib.USBHotPlug.CHID;
 
 using CToolClassLib.Sys;
 

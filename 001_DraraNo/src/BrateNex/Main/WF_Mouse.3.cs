@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Resources;
 using DraraNo.BrateNex.Main.HotKey;
 using CToolClassLib.StrDeal;
-using CToolClassLib.Comm;
 using CToolClassLib;
 using System.Runtime.InteropServices;
-using CToolClassLib.MsgDeal;
-using CToolClassLib.CallBack;
 using DraraNo.BrateNex.Dev;
 using CToolClassLib.StructDeal;
 using DraraNo.BrateNex.Main.Macro;
@@ -19,7 +16,6 @@ using DraraNo.BrateNex.Main.MouseAZ2.File;
 using DraraNo.BrateNex.DevUSBEvent;
 using DraraNo.BrateNex.Main.MouseAZ2;
 using log4net;
-using CToolClassLib.USBDevHotPlug;
 using DraraNo.BrateNex.Main.Mouse;
 using DraraNo.BrateNex.Main.KeyBoard;
 
@@ -27,7 +23,6 @@ namespace DraraNo.BrateNex.Main
 {
     public partial class WF_Mouse : WF_Base, IWinformUIIni
     {
-        private static Type LOG_TAG;
 
         #region ToolStripMenu
         private void fnToolStripMenuItemIni()

@@ -7,23 +7,13 @@ using System.Runtime.InteropServices; // 导入与非托管代码互相调用的
 using System.Text; // 导入文本相关的类，如颜色编码、字符串处理等
 using System.Threading; // 导入线程相关的类，用于多线程编程
 using System.Windows.Forms; // 导入Windows窗体应用程序类
-using AutoUpgraderlib; // 导入自动更新库
-using ClientLogManagerLib; // 导入客户端日志管理库
 using CCWin; // 导入CCWin库，用于美化Windows窗体应用程序
 using CCWin.SkinControl; // 导入CCWin的皮肤控件
-using CSDDCHelperLib; // 导入CSDDCHelper库，用于辅助开发
 using CSeparatorLib; // 导入CSeparator库，调制管理
 using CToolClassLib; // 导入CTool类库，调制管理
-using CUpgradeConfig; // 导入CUpgradeConfig库，用于升级配置
-using Ext.CFileO.CFileDirectory; // 导入扩展的文件目录操作类
-using IConfigLib; // 导入IConfig库，用于配置管理
 using ILoggerLib; // 导入ILogger库，用于日志管理
-using I18NLib; // 导入国际化相关的类库
-using LightInfoFileLib; // 导入灯光信息文件库
-using PublicInfomation; // 导入公共信息类库
 using USBHIDControl;
-using USBHIDControl.WindowsUSBAPI; // 导入USB HID控制库
-using USBHotPlugHIDLib; // 导入USB热插拔HID库
+using static USBHIDControl.WindowsUSBAPI; // 导入USB HID控制库
 using DraraNo.BrateNex.DevUSBEvent; // 导入滚轮装置USB事件类
 using DraraNo.BrateNex.Main.MouseAZ2.File;
 using static System.Net.Mime.MediaTypeNames; // 导入MediaType类命名空间

@@ -1,23 +1,13 @@
 namespace DraraNo.BrateNex.Main {
     using CCWin.SkinClass;
     using CCWin.SkinControl;
-    using CProductLineIni;
-    using CSkin;
-    using CSystemConfig;
-    using CTool;
-    using DDCHelp;
-    using Function;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
     using DraraNo;
-    using DraraNo.BitmapeHelper;
-    using DraraNo.FolderDealClass;
-    using DraraNo.BrateNex.Device;
     using DraraNo.BrateNex.Main;
-    using DraraNo.languagepack;
 
     public partial class WF_Mouse : WF_Base, IWinformUIIni {
         /// <summary>

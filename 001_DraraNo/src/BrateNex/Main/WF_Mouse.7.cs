@@ -2,7 +2,6 @@ using CCSkinControlUILib;
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using static ILoggerLib.Logger;
 
 namespace DraraNo.BrateNex.Main
 {

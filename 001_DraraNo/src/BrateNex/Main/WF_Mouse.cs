@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using DepandCSkin.SkinToolStripDeal;
 using IniFileDealLib;
-using CFormDealLib;
 using resUti = DraraNo.Properties.Resources;
 using CCWin;
 using CCWin.SkinControl;

@@ -6,20 +6,19 @@ using System.Windows.Forms;
 
 using CCWin.SkinControl;
 
-using CToolClassLib.PropertiesOperational;
 using CToolClassLib.StrDeal;
 using CToolClassLib.ClassDeal;
 using CToolClassLib.UIControl;
 using CToolClassLib.Sys;
 
-using DepandCSkin.SkinResource;
 
 using DraraNo.BrateNex.App;
 using DraraNo.BrateNex.Main.MousePadOA6.File;
 using DraraNo.BrateNex.DevUSBEvent;
+using static DraraNo.BrateNex.DevUSBEvent.CUSBHotPlugHIDDeal;
+using cTApp_OA6Setting = DraraNo.BrateNex.Main.MousePadOA6.File.CTApp_OA6Setting;
 using DraraNo.BrateNex.Dev;
 using DraraNo.BrateNex.File.Sync;
-using DraraNo.BrateNex.App.PairOper;
 using DraraNo.MutiLanguage;
 using DraraNo.Properties;
 
@@ -31,7 +30,7 @@ namespace DraraNo.BrateNex.Main
 
         private Action<int> actionLoadXML = (int iCurIndex) =>
         {
-            CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(
+            CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(
                                                                                             iCurIndex,
                                                                                             false);
         };
@@ -106,7 +105,7 @@ namespace DraraNo.BrateNex.Main
         {
             // Runs only while the pad is connected and the device UI has finished initialising.
             // The current profile index is passed on.
-            if (CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].bCurConnectState &&
+            if (CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].bCurConnectState &&
                         (WF_Base.bDeviceUIIniSuccess))
             {
                 WF_Base.fnDetectProcessOpen(cTApp_OA6Setting.getInstance().CTApp_OA6Profile,
@@ -198,9 +197,9 @@ namespace DraraNo.BrateNex.Main
                     // entry.
                     cTApp_Profile.device.parameterNvr.set.tlight.rgb = CClassCopy.DeepCopyWithXmlSerializer(CTApp_SyncfileSetting.getInstance().CTAPP_SyncDevFile[bDataF].rgb);
 
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                         false);
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.SysTickCountToDevice();
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.SysTickCountToDevice();
                     break;
                 case CUSBMainEvent.EUSBEvent.A6_SyncLightCancel:
                     // Reloading the profile file overwrites the values copied in by A5.
@@ -216,7 +215,7 @@ namespace DraraNo.BrateNex.Main
                     cTApp_OA6Setting.getInstance().ProfileSaveXML(iCurFileIndex,
                                             cTApp_OA6Setting.getInstance().cProfileDefSetting.getPathByFileIndex(iCurFileIndex));
 
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.fnExistSweeping();
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.fnExistSweeping();
 
                     WF_MousePad_Ini();
                     break;
@@ -250,7 +249,7 @@ namespace DraraNo.BrateNex.Main
         {
             WF_MousePad_Ini();
 
-            CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+            CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                 false);
         }
         #endregion
@@ -273,11 +272,11 @@ namespace DraraNo.BrateNex.Main
             {
                 // The index is not kept in the form. It is read from the device object on every
                 // access, so cTApp_Profile and every send follow a change made anywhere else.
-                return CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.getCUSBDeviceLANRALIN_c().getCurDevInFile();
+                return CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.getCUSBDeviceLANRALIN_c().getCurDevInFile();
             }
             set
             {
-                CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.getCUSBDeviceLANRALIN_c().setCurDevInFile(value);
+                CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.getCUSBDeviceLANRALIN_c().setCurDevInFile(value);
             }
         }
 
@@ -389,7 +388,7 @@ namespace DraraNo.BrateNex.Main
                 // The index must be set before the send and the redraw. Both read the profile
                 // through iCurFileIndex.
                 iCurFileIndex = Convert.ToByte(StringDeal.ControlValueAfterStrDiv(toolStripButtonName, "__"));
-                CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                     false);
                 this.BeginInvoke(new Action(() =>
                 {
@@ -467,7 +466,7 @@ namespace DraraNo.BrateNex.Main
                 {
                     // Queued before the text update below, so the send to the device runs first on
                     // the UI thread.
-                    DraraNo.BrateNex.DevUSBEvent.CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    DraraNo.BrateNex.DevUSBEvent.CUSBHotPlugHIDDeal.CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                             false);
                 }));
             }
@@ -511,7 +510,7 @@ namespace DraraNo.BrateNex.Main
         {
             cTApp_Profile.device.parameterNvr.set.set_bool_direction(true);
 
-            CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+            CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
         }
 
@@ -519,7 +518,7 @@ namespace DraraNo.BrateNex.Main
         {
             cTApp_Profile.device.parameterNvr.set.set_bool_direction(false);
 
-            CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+            CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
         }
         #endregion
@@ -561,7 +560,7 @@ namespace DraraNo.BrateNex.Main
                     cTApp_Profile.device.parameterNvr.set.tlight.fnSet_rgbMode(false);
                 }
 
-                CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(
+                CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(
                                                                                                             iCurFileIndex,
                                                                                                             false);
             }
@@ -601,7 +600,7 @@ namespace DraraNo.BrateNex.Main
             {
                 if (bSendCommand)
                 {
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
                 }
             }));
@@ -656,7 +655,7 @@ namespace DraraNo.BrateNex.Main
                 //ChangeRGB
                 this.BeginInvoke(new Action(() =>
                 {
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
                 }));
             }
@@ -750,7 +749,7 @@ namespace DraraNo.BrateNex.Main
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
                 }));
             }
@@ -776,7 +775,7 @@ namespace DraraNo.BrateNex.Main
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
                 }));
             }
@@ -802,7 +801,7 @@ namespace DraraNo.BrateNex.Main
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                    CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                                 false);
                 }));
             }
@@ -841,7 +840,7 @@ namespace DraraNo.BrateNex.Main
         {
             if (bCommand)
             {
-                CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                         false);
             }
 
@@ -902,7 +901,7 @@ namespace DraraNo.BrateNex.Main
         {
             if (bCommand)
             {
-                CUSBDeviceConnectState_cList[(int)EUSBDev.MousePad].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
+                CUSBDeviceConnectState_cList[(int)Device_E.A2_CDeviceOA6].CUSBDevice_c.ParameterToDevice(iCurFileIndex,
                                                                                                     false);
             }
 

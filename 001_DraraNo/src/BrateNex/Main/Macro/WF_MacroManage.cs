@@ -9,17 +9,15 @@ using log4net;
 
 using CToolClassLib;
 using CCWin.SkinControl;
-using CSDDCHelperLib;
 using CDirectoryDealLib;
 using DraraNo.MutiLanguage;
 using DraraNo.BrateNex.App;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using DraraNo.BrateNex.InputMacro;
 
 namespace DraraNo.BrateNex.Main.Macro
 {
-    public partial class WF_MacroManage : CCWin.SkinMain, WF_Base.IWinformUIIni
+    public partial class WF_MacroManage : CCWin.SkinMain, IWinformUIIni
     {
 
         private DraraNo.BrateNex.App.CProfileDefSetting cProfileDefSetting;

@@ -15,6 +15,15 @@ namespace DraraNo.BrateNex.Main.MouseAZ2.File
         public static string sFileDefaultName = "AZ2";
 
         /// <summary>
+        /// File indexes for CDeviceAZ2.ParameterToDevice beside the profile slots 0 to 4:
+        /// Profile_PowerOnStore writes all five profiles with all their groups.
+        /// </summary>
+        public enum EnumProfileIndex
+        {
+            Profile_PowerOnStore = 5,
+        }
+
+        /// <summary>
         /// Five profile slots. Load and save use indexes 0 to 4.
         /// </summary>
         private CTApp_AZ2Profile[] cTApp_AZ2Profile = new CTApp_AZ2Profile[] { new CTApp_AZ2Profile(), new CTApp_AZ2Profile(), new CTApp_AZ2Profile(), new CTApp_AZ2Profile(), new CTApp_AZ2Profile() };
