@@ -759,8 +759,11 @@ namespace DraraNo
         }
         private void GMenu_UpgradeUIIni()
         {
+            // upgradeUrl in the program's configuration file, when set, replaces this address.
+            string sUpgradeUrl = "https://upgrade-server.example/BluePortServlets/client/info/update?";
+            ConfigAppSettings.MyKeyValue_GetSet("upgradeUrl", ref sUpgradeUrl);
             CUpgradeConfig.CUpgradeConfigSetby_c = new CUpgradeConfig(
-                "https://upgrade-server.example/BluePortServlets/client/info/update?",
+                sUpgradeUrl,
                 "<APP_ID>",
                 "1",
                 "windows.test.gmenu"
@@ -797,9 +800,8 @@ namespace DraraNo
             {
                 return;
             }
-            // A check thread is started only while threadGMenu_VersionCheck is null, and nothing
-            // here sets it back to null.
-            if (threadGMenu_VersionCheck == null)
+            // A new check thread is started only when no earlier one is still running.
+            if (threadGMenu_VersionCheck == null || !threadGMenu_VersionCheck.IsAlive)
             {
                 threadGMenu_VersionCheck = new Thread(GMenu_VersionCheck);
                 threadGMenu_VersionCheck.Name = "GMenu_VersionCheck";

@@ -371,11 +371,13 @@ namespace DraraNo
         #endregion
         #region  update
         /// <summary>
-        /// The upgrade page is added to the tab control before it is selected.
+        /// The upgrade page is added to the tab control before it is selected. Adding it loads its
+        /// language texts, so both versions are put back after.
         /// </summary>
         private void ButtonDisplay_CheckUpdate_Click(object sender, EventArgs e)
         {
             skinTabControlAddSkinTabPage(skinTabControlParent, skinTabPageCheckUpgrade);
+            GMenuUpgradeConfig_VersionShow();
             controlTextAttachChange(skinLabelUpgrade_NewVersion, sNewVersionName);
             skinTabControlParent.SelectedTab = skinTabPageCheckUpgrade;
         }

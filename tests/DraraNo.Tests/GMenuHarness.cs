@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
@@ -16,6 +18,15 @@ namespace DraraNo.Tests
 
         public GMenuHarness()
         {
+            // A new process starts with GMenu's static lists empty; a GMenu started earlier in the
+            // test process left its disposed pages and controls in them.
+            foreach (FieldInfo field in typeof(GMenu).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                {
+                    ((IList)field.GetValue(null)).Clear();
+                }
+            }
             Form = new GMenu();
             Form.Show();
             Pump(3000);

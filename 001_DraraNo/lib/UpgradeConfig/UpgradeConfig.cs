@@ -30,7 +30,8 @@ namespace UpgradeConfig
         public string exeCptionString = string.Empty;
         /// <summary>
         /// "True" once a downloaded package is unpacked for the updater; Program switches it to
-        /// "TrueDeal" when it hands over to the updater.
+        /// "TrueDeal" when it hands over to the updater, which sets it to "False" once the package
+        /// is applied.
         /// </summary>
         public string upgradeFlag = string.Empty;
         /// <summary>
