@@ -15,12 +15,21 @@ namespace CStorageLib.ConfigSetting
         public static string sMyKeyValueFileName = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
 
         /// <summary>
+        /// The program reads and writes these files from the UI thread and from its upgrade
+        /// threads; Mono's configuration reader fails when two threads open files at once.
+        /// </summary>
+        private static readonly object objectLockConfig = new object();
+
+        /// <summary>
         /// The value of sKey in sFileName; empty when the file or the key is missing.
         /// </summary>
         public static string GetConfigValue(string sFileName, string sKey)
         {
-            KeyValueConfigurationElement element = OpenConfig(sFileName).AppSettings.Settings[sKey];
-            return (element == null) ? string.Empty : element.Value;
+            lock (objectLockConfig)
+            {
+                KeyValueConfigurationElement element = OpenConfig(sFileName).AppSettings.Settings[sKey];
+                return (element == null) ? string.Empty : element.Value;
+            }
         }
 
         /// <summary>
@@ -28,17 +37,20 @@ namespace CStorageLib.ConfigSetting
         /// </summary>
         public static void SetConfigValue(string sFileName, string sKey, string sValue)
         {
-            Configuration configuration = OpenConfig(sFileName);
-            KeyValueConfigurationCollection settings = configuration.AppSettings.Settings;
-            if (settings[sKey] == null)
+            lock (objectLockConfig)
             {
-                settings.Add(sKey, sValue);
+                Configuration configuration = OpenConfig(sFileName);
+                KeyValueConfigurationCollection settings = configuration.AppSettings.Settings;
+                if (settings[sKey] == null)
+                {
+                    settings.Add(sKey, sValue);
+                }
+                else
+                {
+                    settings[sKey].Value = sValue;
+                }
+                configuration.Save(ConfigurationSaveMode.Modified);
             }
-            else
-            {
-                settings[sKey].Value = sValue;
-            }
-            configuration.Save(ConfigurationSaveMode.Modified);
         }
 
         /// <summary>
