@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using log4net;
@@ -134,12 +135,12 @@ namespace DraraNo
         #region Function
         #region HDR
         /// <summary>
-        /// Only direct children of the HDR page whose type is exactly RadioButton get the handler.
-        /// Subclasses and buttons inside nested panels are skipped.
+        /// Only the buttons of the two mode panels whose type is exactly RadioButton get the
+        /// handler; subclasses are skipped.
         /// </summary>
         private void GMenu_HDR_UIEventIni()
         {
-            foreach (Control uiControl in skinTabPageHDR.Controls)
+            foreach (Control uiControl in tableLayoutPanel_HDR.Controls.Cast<Control>().Concat(tableLayoutPanel_HDRMode.Controls.Cast<Control>()))
             {
                 if (uiControl.GetType() == typeof(RadioButton))
                 {

@@ -36,6 +36,7 @@ namespace DraraNo
             radioButtonAdvanceSet__Normal.Click += radioButtonAdvanceSetColor_Click;
             radioButtonAdvanceSet__Cool.Click += radioButtonAdvanceSetColor_Click;
             radioButtonAdvanceSet__sRGB.Click += radioButtonAdvanceSetColor_Click;
+            radioButtonAdvanceSet__AdobeRGB.Click += radioButtonAdvanceSetColor_Click;
             radioButtonAdvanceSet__UserRGB.Click += radioButtonAdvanceSetColor_Click;
 
             //用户自定义RGB调色板

@@ -43,9 +43,9 @@ namespace DraraNo
                 }
             }
             timerECOModeExtend__Power.Tick += timerECOModeExtend__PowerDeal_Tick;
-            // The interval is in milliseconds, so the tick runs about as often as the message loop
-            // allows. The schedule and idle checks below repeat on every tick.
-            timerECOModeExtend__Power.Interval = 3;
+            // The settings count in minutes (power-off time, idle and power timers), so the checks
+            // below run once a minute.
+            timerECOModeExtend__Power.Interval = CTimeConversion.iMinuteToMillisecond(1);
             skinComboBoxECOExtended__PowerOffTime.SelectedValueChanged += skinComboBoxECOExtended__PowerOffTime_SelectedValueChanged;
         }
 

@@ -427,15 +427,17 @@ namespace DraraNo
                     {
                         T EnumValue;
                         EnumValue = (T)Enum.Parse(typeof(T), EnumStr);
-                        // Options whose enum value is above iMaxValue are disabled and tagged "0".
-                        // For example, a value of 3 with iMaxValue 2 is disabled. BeginInvoke lets
-                        // this run from a worker thread.
-                        if ((int)(dynamic)EnumValue > iMaxValue)
+                        // Options whose enum value is above iMaxValue are disabled and tagged "0";
+                        // one so tagged is enabled again when a monitor reports it. For example, a
+                        // value of 3 with iMaxValue 2 is disabled. BeginInvoke lets this run from a
+                        // worker thread.
+                        bool bEnabled = (int)(dynamic)EnumValue <= iMaxValue;
+                        if (!bEnabled || "0".Equals(c.Tag))
                         {
                             this.BeginInvoke(new Action(() =>
                             {
-                                c.Enabled = false;
-                                c.Tag = "0";
+                                c.Enabled = bEnabled;
+                                c.Tag = bEnabled ? null : "0";
                             }));
                         }
                     }

@@ -103,13 +103,14 @@ namespace DraraNo
         #region buttonDisplay_HDRIni
         private void buttonDisplay_HDRIni()
         {
-            // Only disables. Nothing in this method enables the button again when HDR is
-            // supported.
-            if (!((CGMenuUICmdVal.GMenuSupportFun_E)G_TPVDDCCI_VCPSupportFun_e).HasFlag(CGMenuUICmdVal.GMenuSupportFun_E._HDR) && buttonDisplay_HDR.Enabled)
+            // The button follows the HDR support of the monitor shown, as the monitor can be
+            // changed.
+            bool bHDR = ((CGMenuUICmdVal.GMenuSupportFun_E)G_TPVDDCCI_VCPSupportFun_e).HasFlag(CGMenuUICmdVal.GMenuSupportFun_E._HDR);
+            if (bHDR != buttonDisplay_HDR.Enabled)
             {
                 buttonDisplay_HDR.BeginInvoke(new Action(() =>
                 {
-                    buttonDisplay_HDR.Enabled = false;
+                    buttonDisplay_HDR.Enabled = bHDR;
                 }));
             }
         }

@@ -276,8 +276,9 @@ namespace DraraNo
             //close menu when switching computer/source or Plug PC
             if (G_bScreenOpenFlag)
             {
-                // Opacity returns to 1 only on the change from open to closed.
-                this.BeginInvoke(new Action(() => { this.Opacity = 1; })); 
+                // Opacity returns to the user's transparency only on the change from open to
+                // closed.
+                this.BeginInvoke(new Action(ea));
             }
             G_bScreenOpenFlag = false;
         }

@@ -107,6 +107,20 @@ namespace CCWin.SkinControl
         public Color MouseGradientColor { get; set; }
         public Color WaterColor { get; set; }
         public string WaterText { get; set; }
+
+        /// <summary>
+        /// The program makes its lists owner-drawn, for the skin to draw: each item's text on the
+        /// list's colours.
+        /// </summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            }
+            base.OnDrawItem(e);
+        }
     }
 
     public class SkinNumericUpDown : NumericUpDown

@@ -2,8 +2,10 @@
 // monitor over the display cable; these machines have no such monitor. It simulates the monitors
 // described in DDCMonitors.xml (copied next to the program): name, device name, EDID fields, MCCS
 // capability string and the start value and maximum of each VCP code. A value set is read back, per
-// monitor and code. A code the capability string doesn't list, a monitor without DDC/CI or a
-// display index that isn't there fails as the real call does: false, or 0 with a maximum of 0.
+// monitor and code, and kept in DDCMonitorsState.xml beside the program, as a monitor keeps its
+// settings while the program isn't running. A code the capability string doesn't list, a monitor
+// without DDC/CI or a display index that isn't there fails as the real call does: false, or 0 with a
+// maximum of 0.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,6 +21,7 @@ namespace CSDDCHelperAPILib
         private static Type LOG_TAG = MethodBase.GetCurrentMethod().DeclaringType;
 
         private const string sMonitorFileName = "DDCMonitors.xml";
+        private const string sStateFileName = "DDCMonitorsState.xml";
 
         /// <summary>
         /// The capability string read last by EnumMonitorCapabilitesStr_CS.
@@ -106,7 +109,8 @@ namespace CSDDCHelperAPILib
         private static readonly object objLock = new object();
 
         /// <summary>
-        /// Loads the simulated monitors, with their start values, from DDCMonitors.xml.
+        /// Loads the simulated monitors from DDCMonitors.xml, with the values they were left at
+        /// (DDCMonitorsState.xml) or else their start values.
         /// </summary>
         public static void DDCCIHelperIni_CS()
         {
@@ -134,13 +138,24 @@ namespace CSDDCHelperAPILib
                         monitor.dicVcp = ParseVcpList(monitor.sCapabilites);
                         foreach (XmlElement xVcp in xMonitor.GetElementsByTagName("Vcp"))
                         {
-                            string sPage = xVcp.GetAttribute("Page");
-                            int iKey = VcpKey(sPage.Length == 0 ? (byte)0 : Convert.ToByte(sPage, 16), Convert.ToByte(xVcp.GetAttribute("Code"), 16));
-                            monitor.dicStartValue[iKey] = Convert.ToInt32(xVcp.GetAttribute("Value"));
-                            monitor.dicMaxValue[iKey] = Convert.ToInt32(xVcp.GetAttribute("Max"));
+                            monitor.dicStartValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Value"));
+                            monitor.dicMaxValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Max"));
                         }
                         monitor.dicValue = new Dictionary<int, int>(monitor.dicStartValue);
                         lMonitor.Add(monitor);
+                    }
+                    string sStateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sStateFileName);
+                    if (File.Exists(sStateFile))
+                    {
+                        xmlDocument.Load(sStateFile);
+                        foreach (XmlElement xMonitor in xmlDocument.DocumentElement.GetElementsByTagName("Monitor"))
+                        {
+                            CMonitor monitor = lMonitor.Find(m => m.sName == xMonitor.GetAttribute("Name"));
+                            foreach (XmlElement xVcp in xMonitor.GetElementsByTagName("Vcp"))
+                            {
+                                monitor.dicValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Value"));
+                            }
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -249,7 +264,8 @@ namespace CSDDCHelperAPILib
 
         /// <summary>
         /// Sets a standard VCP code. A nonzero FactoryDefaults puts every code back to its start
-        /// value.
+        /// value; a nonzero auto setup (CMD_CODE_STANDARD_E_AUTO) does so for the picture geometry
+        /// (clock, phase, positions), which fits the simulated signal at its start values.
         /// </summary>
         public static bool setStandardDDCCIValue_CS(int iDisplayIndex, CGMenuStdVCPCmd.eVCPOpCode_E eVCPCode, int iValue)
         {
@@ -257,11 +273,21 @@ namespace CSDDCHelperAPILib
             {
                 if (!SetValue(iDisplayIndex, 0, (byte)eVCPCode, iValue))
                     return false;
+                CMonitor monitor = lMonitor[iDisplayIndex];
                 if (eVCPCode == CGMenuStdVCPCmd.eVCPOpCode_E.FactoryDefaults && iValue != 0)
                 {
-                    CMonitor monitor = lMonitor[iDisplayIndex];
                     monitor.dicValue = new Dictionary<int, int>(monitor.dicStartValue);
                 }
+                if (eVCPCode == CGMenuStdVCPCmd.eVCPOpCode_E.CMD_CODE_STANDARD_E_AUTO && iValue != 0)
+                {
+                    foreach (CGMenuStdVCPCmd.eVCPOpCode_E eGeometry in new[] { CGMenuStdVCPCmd.eVCPOpCode_E.CMD_CODE_STANDARD_E_CLOCK, CGMenuStdVCPCmd.eVCPOpCode_E.CMD_CODE_STANDARD_E_PHASE, CGMenuStdVCPCmd.eVCPOpCode_E.CMD_CODE_STANDARD_E_HPOSITION, CGMenuStdVCPCmd.eVCPOpCode_E.CMD_CODE_STANDARD_E_VPOSITION })
+                    {
+                        int iKey = VcpKey(0, (byte)eGeometry);
+                        if (monitor.dicStartValue.ContainsKey(iKey))
+                            monitor.dicValue[iKey] = monitor.dicStartValue[iKey];
+                    }
+                }
+                SaveState();
                 return true;
             }
         }
@@ -280,7 +306,10 @@ namespace CSDDCHelperAPILib
         {
             lock (objLock)
             {
-                return SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue);
+                if (!SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue))
+                    return false;
+                SaveState();
+                return true;
             }
         }
 
@@ -296,7 +325,10 @@ namespace CSDDCHelperAPILib
         {
             lock (objLock)
             {
-                return SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue);
+                if (!SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue))
+                    return false;
+                SaveState();
+                return true;
             }
         }
 
@@ -325,6 +357,41 @@ namespace CSDDCHelperAPILib
         private static int VcpKey(byte bPage, byte bCode)
         {
             return (bPage << 8) | bCode;
+        }
+
+        /// <summary>
+        /// The key of a Vcp element: Code in hex, with Page (hex) for a vendor sub-code.
+        /// </summary>
+        private static int VcpKey(XmlElement xVcp)
+        {
+            string sPage = xVcp.GetAttribute("Page");
+            return VcpKey(sPage.Length == 0 ? (byte)0 : Convert.ToByte(sPage, 16), Convert.ToByte(xVcp.GetAttribute("Code"), 16));
+        }
+
+        /// <summary>
+        /// Writes the values every monitor holds now to DDCMonitorsState.xml, as Vcp elements
+        /// like those of DDCMonitors.xml.
+        /// </summary>
+        private static void SaveState()
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+            xmlDocument.AppendChild(xmlDocument.CreateElement("DDCMonitorsState"));
+            foreach (CMonitor monitor in lMonitor)
+            {
+                XmlElement xMonitor = xmlDocument.CreateElement("Monitor");
+                xMonitor.SetAttribute("Name", monitor.sName);
+                foreach (KeyValuePair<int, int> value in monitor.dicValue)
+                {
+                    XmlElement xVcp = xmlDocument.CreateElement("Vcp");
+                    if ((value.Key >> 8) != 0)
+                        xVcp.SetAttribute("Page", (value.Key >> 8).ToString("X2"));
+                    xVcp.SetAttribute("Code", (value.Key & 0xFF).ToString("X2"));
+                    xVcp.SetAttribute("Value", value.Value.ToString());
+                    xMonitor.AppendChild(xVcp);
+                }
+                xmlDocument.DocumentElement.AppendChild(xMonitor);
+            }
+            xmlDocument.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sStateFileName));
         }
 
         /// <summary>

@@ -1,11 +1,14 @@
 // Stand-in for the display settings of user32 (EnumDisplayDevices, EnumDisplaySettings,
 // ChangeDisplaySettingsEx), which Mono can't read or change: the displays are the screens Mono
 // sees (System.Windows.Forms.Screen). Each offers the common modes up to its own size at 60 Hz,
-// and the resolution and orientation set are kept and read back; the screen itself is unchanged.
+// and the resolution and orientation set are kept, as the system keeps them, in
+// DisplaySettings.ini beside the program, and read back; the screen itself is unchanged.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using IniFileDealLib;
 
 namespace CToolClassLib.Sys
 {
@@ -49,13 +52,10 @@ namespace CToolClassLib.Sys
             { 1600, 900 }, { 1920, 1080 }, { 2560, 1440 }, { 3840, 2160 },
         };
 
-        private class CDisplayState
-        {
-            public string sMode;
-            public string sOrientation;
-        }
-
-        private static readonly Dictionary<string, CDisplayState> dDisplayState = new Dictionary<string, CDisplayState>();
+        /// <summary>
+        /// Mode and Orientation set, in a section per screen.
+        /// </summary>
+        private static readonly CIniFile cIniFileDisplay = new CIniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DisplaySettings.ini"));
 
         private static string ModeText(int iWidth, int iHeight)
         {
@@ -68,21 +68,6 @@ namespace CToolClassLib.Sys
         private static Screen FindScreen(string sDeviceName)
         {
             return Screen.AllScreens.FirstOrDefault(s => s.DeviceName == sDeviceName) ?? Screen.PrimaryScreen;
-        }
-
-        private static CDisplayState GetState(Screen screen)
-        {
-            CDisplayState cDisplayState;
-            if (!dDisplayState.TryGetValue(screen.DeviceName, out cDisplayState))
-            {
-                cDisplayState = new CDisplayState
-                {
-                    sMode = ModeText(screen.Bounds.Width, screen.Bounds.Height),
-                    sOrientation = aStrOrientation[0]
-                };
-                dDisplayState[screen.DeviceName] = cDisplayState;
-            }
-            return cDisplayState;
         }
 
         public static List<DISPLAY_DEVICE> GetAllDisplayDevices()
@@ -117,15 +102,16 @@ namespace CToolClassLib.Sys
         }
 
         /// <summary>
-        /// Fills the current resolution and orientation of the display.
+        /// Fills the current resolution and orientation of the display: those set, or else the
+        /// screen's own size and Landscape.
         /// </summary>
         public static void getCurDisplaySetting(ref CCurDisplaySetting cCurDisplaySetting, string sDeviceName)
         {
-            lock (dDisplayState)
+            Screen screen = FindScreen(sDeviceName);
+            lock (cIniFileDisplay)
             {
-                CDisplayState cDisplayState = GetState(FindScreen(sDeviceName));
-                cCurDisplaySetting.curResolutionDisplayFrequency = cDisplayState.sMode;
-                cCurDisplaySetting.curOrientation = cDisplayState.sOrientation;
+                cCurDisplaySetting.curResolutionDisplayFrequency = cIniFileDisplay.ReadString(screen.DeviceName, "Mode", ModeText(screen.Bounds.Width, screen.Bounds.Height));
+                cCurDisplaySetting.curOrientation = cIniFileDisplay.ReadString(screen.DeviceName, "Orientation", aStrOrientation[0]);
             }
         }
 
@@ -139,9 +125,9 @@ namespace CToolClassLib.Sys
             {
                 throw new ArgumentException("Display mode not supported: " + sMode);
             }
-            lock (dDisplayState)
+            lock (cIniFileDisplay)
             {
-                GetState(screen).sMode = sMode;
+                cIniFileDisplay.WriteString(screen.DeviceName, "Mode", sMode);
             }
         }
 
@@ -155,9 +141,9 @@ namespace CToolClassLib.Sys
             {
                 throw new ArgumentException("Unknown orientation: " + sOrientation);
             }
-            lock (dDisplayState)
+            lock (cIniFileDisplay)
             {
-                GetState(FindScreen(sDeviceName)).sOrientation = sOrientation;
+                cIniFileDisplay.WriteString(FindScreen(sDeviceName).DeviceName, "Orientation", sOrientation);
             }
         }
     }

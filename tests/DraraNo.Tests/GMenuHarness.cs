@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace DraraNo.Tests
@@ -14,11 +17,25 @@ namespace DraraNo.Tests
     {
         public readonly GMenu Form;
 
-        public GMenuHarness()
+        /// <summary>
+        /// bNewMonitors false leaves the simulated monitors at the values they were last set to,
+        /// as when the program is started again.
+        /// </summary>
+        public GMenuHarness(bool bNewMonitors = true)
         {
+            // The monitors start at the values of their data file, and GMenu fills these static
+            // lists once per window (the program makes one).
+            if (bNewMonitors)
+            {
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDCMonitorsState.xml"));
+            }
+            foreach (string sList in new[] { "SourceList_DepandOnDrvMornitor", "skinTabPageList_DepandOnDrvMornitor", "ColorTemplateList_DepandOnDrvMornitor", "DisplayScaleList_DepandOnDrvMornitor" })
+            {
+                ((IList)typeof(GMenu).GetField(sList, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
+            }
             Form = new GMenu();
             Form.Show();
-            Pump(3000);
+            WaitForWork();
         }
 
         /// <summary>
@@ -32,6 +49,47 @@ namespace DraraNo.Tests
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Runs the message loop until bCondition holds; fails after iTimeout milliseconds.
+        /// </summary>
+        public static void PumpUntil(Func<bool> bCondition, int iTimeout = 20000)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (!bCondition())
+            {
+                if (stopwatch.ElapsedMilliseconds > iTimeout)
+                {
+                    throw new TimeoutException("The condition did not hold in time.");
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Waits until the work GMenu runs behind its progress bar (AsyncHandle) is done, then
+        /// until the UI updates queued before, and those they queue in turn, have run.
+        /// </summary>
+        public void WaitForWork()
+        {
+            object objectLock = Get<object>("zppObjectLock");
+            PumpUntil(() => Task.Run(() =>
+            {
+                if (!Monitor.TryEnter(objectLock))
+                {
+                    return false;
+                }
+                Monitor.Exit(objectLock);
+                return true;
+            }).Result);
+            for (int i = 0; i < 3; i++)
+            {
+                bool bDone = false;
+                Form.BeginInvoke(new Action(() => bDone = true));
+                PumpUntil(() => bDone);
             }
         }
 
