@@ -1,9 +1,10 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace DraraNo.Tests
@@ -16,20 +17,25 @@ namespace DraraNo.Tests
     {
         public readonly GMenu Form;
 
-        public GMenuHarness()
+        /// <summary>
+        /// bNewMonitors false leaves the simulated monitors at the values they were last set to,
+        /// as when the program is started again.
+        /// </summary>
+        public GMenuHarness(bool bNewMonitors = true)
         {
-            // A new process starts with GMenu's static lists empty; a GMenu started earlier in the
-            // test process left its disposed pages and controls in them.
-            foreach (FieldInfo field in typeof(GMenu).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            // The monitors start at the values of their data file, and GMenu fills these static
+            // lists once per window (the program makes one).
+            if (bNewMonitors)
             {
-                if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>))
-                {
-                    ((IList)field.GetValue(null)).Clear();
-                }
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDCMonitorsState.xml"));
+            }
+            foreach (string sList in new[] { "SourceList_DepandOnDrvMornitor", "skinTabPageList_DepandOnDrvMornitor", "ColorTemplateList_DepandOnDrvMornitor", "DisplayScaleList_DepandOnDrvMornitor" })
+            {
+                ((IList)typeof(GMenu).GetField(sList, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
             }
             Form = new GMenu();
             Form.Show();
-            Pump(3000);
+            WaitForWork();
         }
 
         /// <summary>
@@ -43,6 +49,47 @@ namespace DraraNo.Tests
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Runs the message loop until bCondition holds; fails after iTimeout milliseconds.
+        /// </summary>
+        public static void PumpUntil(Func<bool> bCondition, int iTimeout = 20000)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (!bCondition())
+            {
+                if (stopwatch.ElapsedMilliseconds > iTimeout)
+                {
+                    throw new TimeoutException("The condition did not hold in time.");
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Waits until the work GMenu runs behind its progress bar (AsyncHandle) is done, then
+        /// until the UI updates queued before, and those they queue in turn, have run.
+        /// </summary>
+        public void WaitForWork()
+        {
+            object objectLock = Get<object>("zppObjectLock");
+            PumpUntil(() => Task.Run(() =>
+            {
+                if (!Monitor.TryEnter(objectLock))
+                {
+                    return false;
+                }
+                Monitor.Exit(objectLock);
+                return true;
+            }).Result);
+            for (int i = 0; i < 3; i++)
+            {
+                bool bDone = false;
+                Form.BeginInvoke(new Action(() => bDone = true));
+                PumpUntil(() => bDone);
             }
         }
 
