@@ -40,6 +40,26 @@ namespace CCWin.SkinControl
         public ArtTextStyle ArtTextStyle { get; set; }
         public Color BorderColor { get; set; }
         public bool ForeColorSuit { get; set; }
+
+        /// <summary>
+        /// Draws the text clipped to the label, as a skinned label does; Mono's Label leaves out a
+        /// line that is taller than the label.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null)
+                e.Graphics.DrawImage(Image, ClientRectangle);
+            int iAlign = (int)TextAlign;
+            using (StringFormat format = new StringFormat())
+            using (SolidBrush brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                // ContentAlignment counts 1, 2, 4 along the top row, then 16.. and 256.. for the
+                // middle and bottom rows.
+                format.Alignment = (iAlign & 0x111) != 0 ? StringAlignment.Near : (iAlign & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
+                format.LineAlignment = iAlign < 0x10 ? StringAlignment.Near : iAlign < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
+        }
     }
 
     public class SkinButton : Button
