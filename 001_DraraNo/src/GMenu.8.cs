@@ -305,7 +305,6 @@ namespace DraraNo
             this.AOCGTooltoolStripMenuItem.Name = "AOCGTooltoolStripMenuItem";
             this.AOCGTooltoolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.AOCGTooltoolStripMenuItem.Text = "BrateNex";
-            this.AOCGTooltoolStripMenuItem.Visible = false;
             // 
             // exitToolStripMenuItem
             // 

@@ -447,6 +447,23 @@ namespace CCWin.SkinControl
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
+        /// <summary>
+        /// A click on an item whose Tag is a page index (PerformClick too) shows that page of
+        /// BindTabControl, before the item's other Click handlers run.
+        /// </summary>
+        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        {
+            base.OnItemAdded(e);
+            e.Item.Click += (sender, args) =>
+            {
+                int iPage;
+                if ((BindTabControl != null) && int.TryParse(((ToolStripItem)sender).Tag as string, out iPage))
+                {
+                    BindTabControl.SelectedIndex = iPage;
+                }
+            };
+        }
+
         public Color Arrow { get; set; }
         public Color Back { get; set; }
         public int BackRadius { get; set; }

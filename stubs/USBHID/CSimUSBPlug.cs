@@ -2,7 +2,8 @@
 // USBDevices.txt beside the program lists the simulated devices plugged in, one name a line (AZ2,
 // KMB, OA6; any other line, such as "#OA6", plugs nothing). Without the file all three are
 // plugged in. The file is read at start and then twice a second; on a change, the program's open
-// forms get WM_DEVICECHANGE (removal, then arrival) in their WndProc on their UI thread.
+// top-level windows get WM_DEVICECHANGE (removal, then arrival) in their WndProc on their UI
+// thread, as the system broadcasts it to top-level windows.
 using System;
 using System.IO;
 using System.Linq;
@@ -91,7 +92,9 @@ namespace USBHIDControl
 
         private static void fnSendDeviceChange(int iEvent)
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            // Forms shown inside another (TopLevel false) are child windows: not sent to, nor given a
+            // window by asking for their handle.
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToArray())
             {
                 try
                 {

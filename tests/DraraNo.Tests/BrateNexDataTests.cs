@@ -199,7 +199,7 @@ namespace DraraNo.Tests
             Assert.Equal(asNames.ToList(), cShipped.lsKMBFilesName);
             Assert.Equal(asNames.ToList(), cShipped.lsSyncFilesName);
 
-            foreach (string sSuffix in new string[] { "AZ2", "KMB", "Sync" })
+            foreach (string sSuffix in new string[] { "AZ2", "KMB", "OA6", "Sync" })
             {
                 Assert.Equal(asNames.Select(sName => sName + "." + sSuffix), Directory.GetFiles(ShippedDir(sSuffix + "FileDefault")).Select(Path.GetFileName).OrderBy(sName => sName));
             }

@@ -58,7 +58,7 @@ namespace DraraNo.BrateNex.App
             {
                 if (Directory.Exists(sConfigBaseDirectory))
                 {//存在目录才这样做
-                    foreach (string sPathFile in Directory.GetFiles(sConfigBaseDirectory))
+                    foreach (string sPathFile in Directory.GetFiles(sConfigBaseDirectory).OrderBy(sPath => sPath))
                     {
                         if (judgeFileLegitimate(sPathFile))
                         {
@@ -84,9 +84,8 @@ namespace DraraNo.BrateNex.App
 
         public bool Rename(int iFileIndex, string sNewFileName)
         {
-            // GetFiles returns full paths, so the target is compared as a full path. If it already
-            // exists, nothing is moved and the list is unchanged.
-            if (Directory.GetFiles(sConfigBaseDirectory).Contains(getPathByName(sNewFileName))) { return false; }                 
+            // If the target already exists, nothing is moved and the list is unchanged.
+            if (System.IO.File.Exists(getPathByName(sNewFileName))) { return false; }                 
             CDirDeal.moveOneFile(getPathByName(lsFileName[iFileIndex]), getPathByName(sNewFileName));
             // The list slot is updated only after the file move.
             lsFileName[iFileIndex] = sNewFileName;
@@ -157,8 +156,8 @@ namespace DraraNo.BrateNex.App
                         // records.
                         if (item.Key == item2.Key)
                         {
-                            cAppFile.ProfileLoadXML(item2.Key, item2.Value);
                             Rename(item2.Key, getFileNameByPath(item2.Value));
+                            cAppFile.ProfileLoadXML(item2.Key, item2.Value);
                         }
                     }
                 }

@@ -83,7 +83,7 @@ namespace DraraNo.BrateNex.Main
             // The context menu is localised separately from the form. The effect list and menu
             // items are then rebuilt, because their texts depend on the language.
             MultiLanguage.LoadLanguage(this, GetType(), G_sFontFamily);
-            MultiLanguage.LoadLanguage(ContextMenuStrip, GetType(), G_sFontFamily);
+            MultiLanguage.LoadLanguage(skinContextMenuStrip_MouseDown, GetType(), G_sFontFamily);
             listEffectValueUIIni();
             fnToolStripMenuItemIni();
         }
@@ -211,7 +211,7 @@ namespace DraraNo.BrateNex.Main
         private void WF_Mouse_Load(object sender, EventArgs e)
         {
             MultiLanguage.LoadLanguage(this, GetType(), G_sFontFamily);
-            MultiLanguage.LoadLanguage(ContextMenuStrip, GetType(), G_sFontFamily);
+            MultiLanguage.LoadLanguage(skinContextMenuStrip_MouseDown, GetType(), G_sFontFamily);
             listEffectValueUIIni();
             // Simulated clicks select the default file and button pages when the form loads.
             toolStripButton_Check.PerformClick();       // 单击 更新 UI 文件选择

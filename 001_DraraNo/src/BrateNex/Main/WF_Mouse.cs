@@ -320,7 +320,7 @@ namespace DraraNo.BrateNex.Main
             }
             foreach (Control control in skinTabPage6.Controls)
             {
-                if (control.GetType() == typeof(CheckBox))
+                if (control.GetType() == typeof(SkinCheckBox))
                 {
                     (control as CheckBox).Click += skinCheckBoxDPI_Click;
                 }

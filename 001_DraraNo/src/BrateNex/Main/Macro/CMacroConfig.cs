@@ -3,6 +3,7 @@ using System.Reflection;
 using CStorageLib.XMLConfig;
 using log4net;
 using DraraNo.BrateNex.App;
+using DraraNo.BrateNex.Main.Mouse;
 using static DraraNo.BrateNex.Main.KeyBoard.CMainDefine;
 
 namespace DraraNo.BrateNex.Main.Macro
@@ -57,10 +58,15 @@ namespace DraraNo.BrateNex.Main.Macro
             }
         }
 
+        /// <summary>
+        /// Writes this macro to a macro file; what a macro file holds is a recorded macro, so the
+        /// item is typed MacroFile first (it may be a copy of a button's item).
+        /// </summary>
         public override void ProfileSaveXML(int iCurIndex, string sFileNamePath)
         {
             try
             {
+                tMain_ParameterItem.type = (byte)EButtonType.MacroFile;
                 CXMLConfigManage.SaveXMLConfig(this, sFileNamePath);
             }
             catch (Exception ex)

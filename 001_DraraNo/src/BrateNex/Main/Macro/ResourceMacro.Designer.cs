@@ -27,7 +27,7 @@ namespace DraraNo.BrateNex.Main.Macro {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DraraNo.BrateNex.Main.MouseAZ2.ResourceMacro", typeof(ResourceMacro).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DraraNo.BrateNex.Main.Macro.ResourceMacro", typeof(ResourceMacro).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

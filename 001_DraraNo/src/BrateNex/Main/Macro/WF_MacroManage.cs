@@ -510,11 +510,9 @@ namespace DraraNo.BrateNex.Main.Macro
                 bRecordTime = true;
             }
         }
-        private void DataGridViewRowAdd(Image imageDevice, string sAction, string sKey, string G_sFontFamily = null)
+        private void DataGridViewRowAdd(Image imageDevice, string sAction, string sKey)
         {
             DataGridViewRow dataGridViewRow = new DataGridViewRow();
-            // The font argument shadows the static G_sFontFamily field. Without the argument, the
-            // row keeps the grid's default style.
             if (G_sFontFamily != null)
             {
                 if (dataGridViewRow.DefaultCellStyle.Font != null)
