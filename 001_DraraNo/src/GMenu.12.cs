@@ -531,6 +531,9 @@ namespace DraraNo
             this.Invoke(new Action(() =>
             {
                 recordDataGridViewProcessNameList.Clear();
+                // The open edit of the current cell is dropped first: Mono commits it when the
+                // rows are cleared, and CellValueChanged would then store that row's old state.
+                this.dataGridViewAppList.CancelEdit();
                 this.dataGridViewAppList.Rows.Clear();
                 traversalProcessDealFuntion(this.ReFreshDataGridView);
             }));

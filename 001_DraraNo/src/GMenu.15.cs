@@ -422,6 +422,9 @@ namespace DraraNo
                 // try, so the app quits even if saving throws.
                 exitScreenNormal();
                 exitAndSaveFile();
+                // The tray icon is removed while the window system still runs; left to its
+                // finalizer, it would be removed after the display connection has closed.
+                notifyIcon1.Dispose();
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
             }
@@ -470,8 +473,8 @@ namespace DraraNo
                 foreach (Form form in Application.OpenForms)
                 {
                     // Open forms are matched by Name, so only forms named "GMenu" or "MessageForm"
-                    // are relocalized. The tray menu is not in OpenForms and is loaded separately
-                    // below.
+                    // are relocalized. The tray menu and the "?" menu are not in OpenForms and are
+                    // loaded separately below.
                     if (form.Name == "GMenu")
                     {
                         MultiLanguage.LoadLanguage(form, typeof(GMenu), G_sFontFamily);
@@ -482,6 +485,7 @@ namespace DraraNo
                     }
                 }
                 MultiLanguage.LoadLanguage(this.contextMenuStripTray, typeof(GMenu), G_sFontFamily);
+                MultiLanguage.LoadLanguage(this.skinContextMenuStripQuestion, typeof(GMenu), G_sFontFamily);
                 eventActionDeal(eventGMenuLanguageChange);
             }
             catch (Exception ex)

@@ -353,7 +353,6 @@ namespace DraraNo
             this.toolStripMenuItemHelp.Name = "toolStripMenuItemHelp";
             this.toolStripMenuItemHelp.Size = new System.Drawing.Size(103, 22);
             this.toolStripMenuItemHelp.Text = "Help";
-            this.toolStripMenuItemHelp.Visible = false;
             this.toolStripMenuItemHelp.Click += new System.EventHandler(this.toolStripMenuItemHelp_Click);
             // 
             // timerUpgradeCheck

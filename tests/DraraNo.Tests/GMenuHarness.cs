@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
@@ -16,9 +17,28 @@ namespace DraraNo.Tests
 
         public GMenuHarness()
         {
+            ResetStatics();
             Form = new GMenu();
             Form.Show();
             Pump(3000);
+        }
+
+        /// <summary>
+        /// GMenu keeps some state in static fields: lists it fills with its own controls, its hot
+        /// keys and their register, the last foreground window. They are emptied so that each
+        /// GMenu starts as in a new process and holds no control of an earlier, disposed one.
+        /// </summary>
+        internal static void ResetStatics()
+        {
+            BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic;
+            foreach (string sList in new[] { "skinTabPageList_DepandOnDrvMornitor", "ColorTemplateList_DepandOnDrvMornitor", "SourceList_DepandOnDrvMornitor" })
+            {
+                ((IList)typeof(GMenu).GetField(sList, any).GetValue(null)).Clear();
+            }
+            typeof(GMenu).GetField("hotKeyJson_c", any).SetValue(null, null);
+            typeof(GMenu).GetField("IntPtrPreForegroundWindowSave", any).SetValue(null, IntPtr.Zero);
+            object register = typeof(GMenu).GetField("CWinSysHotKeyRegister_c", any).GetValue(null);
+            ((IDictionary)register.GetType().GetField("dHotKey", any).GetValue(register)).Clear();
         }
 
         /// <summary>
