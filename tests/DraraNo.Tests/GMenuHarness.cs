@@ -23,19 +23,33 @@ namespace DraraNo.Tests
         /// </summary>
         public GMenuHarness(bool bNewMonitors = true)
         {
-            // The monitors start at the values of their data file, and GMenu fills these static
-            // lists once per window (the program makes one).
+            // The monitors start at the values of their data file.
             if (bNewMonitors)
             {
                 File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDCMonitorsState.xml"));
             }
-            foreach (string sList in new[] { "SourceList_DepandOnDrvMornitor", "skinTabPageList_DepandOnDrvMornitor", "ColorTemplateList_DepandOnDrvMornitor", "DisplayScaleList_DepandOnDrvMornitor" })
-            {
-                ((IList)typeof(GMenu).GetField(sList, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
-            }
+            ResetStatics();
             Form = new GMenu();
             Form.Show();
             WaitForWork();
+        }
+
+        /// <summary>
+        /// GMenu keeps some state in static fields: lists it fills with its own controls, its hot
+        /// keys and their register, the last foreground window. They are emptied so that each
+        /// GMenu starts as in a new process and holds no control of an earlier, disposed one.
+        /// </summary>
+        internal static void ResetStatics()
+        {
+            BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic;
+            foreach (string sList in new[] { "skinTabPageList_DepandOnDrvMornitor", "ColorTemplateList_DepandOnDrvMornitor", "SourceList_DepandOnDrvMornitor", "DisplayScaleList_DepandOnDrvMornitor" })
+            {
+                ((IList)typeof(GMenu).GetField(sList, any).GetValue(null)).Clear();
+            }
+            typeof(GMenu).GetField("hotKeyJson_c", any).SetValue(null, null);
+            typeof(GMenu).GetField("IntPtrPreForegroundWindowSave", any).SetValue(null, IntPtr.Zero);
+            object register = typeof(GMenu).GetField("CWinSysHotKeyRegister_c", any).GetValue(null);
+            ((IDictionary)register.GetType().GetField("dHotKey", any).GetValue(register)).Clear();
         }
 
         /// <summary>
