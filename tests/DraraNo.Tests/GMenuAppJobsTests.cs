@@ -362,6 +362,7 @@ namespace DraraNo.Tests
                 Assert.True(gMenu.Form.Visible);
                 WaitFor(() => gMenu.Get<SkinTrackBar>("skinTrackBarDisplay__Volume").Value == 55);
                 Assert.Equal(55, gMenu.Get<SkinTrackBar>("skinTrackBarDisplay__Volume").Value);
+                gMenu.WaitForWork();
 
                 CIniFile screenIni = new CIniFile(sScreenIni);
                 ToolStripMenuItem itemSingleGrid = gMenu.Get<ToolStripMenuItem>("singleGridD1ToolStripMenuItem__1");

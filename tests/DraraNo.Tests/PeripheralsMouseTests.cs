@@ -49,6 +49,9 @@ namespace DraraNo.Tests
             .Where(field => !field.IsLiteral && !field.IsInitOnly)
             .ToDictionary(field => field, field => Copy(field.GetValue(null)));
 
+        private readonly AppDomainSetup appDomainSetup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+        private readonly string sApplicationBaseKeep;
+
         private static object Copy(object o)
         {
             return (o is System.Collections.IList) ? Activator.CreateInstance(o.GetType(), o) : o;
@@ -58,7 +61,7 @@ namespace DraraNo.Tests
         {
             // The test host's base directory lacks the trailing separator the program's paths
             // (base directory + "BrateNexConfig\...") expect of it.
-            AppDomainSetup appDomainSetup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            sApplicationBaseKeep = appDomainSetup.ApplicationBase;
             appDomainSetup.ApplicationBase = sConfigDir.Substring(0, sConfigDir.Length - "BrateNexConfig".Length);
             CTApp_Setting.sAppConfigBaseDirectory = AppDomain.CurrentDomain.BaseDirectory + "BrateNexConfig\\BrateNex.xml";
             typeof(CTApp_Setting).GetField("cTApp_Setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
@@ -84,6 +87,7 @@ namespace DraraNo.Tests
             BrateNex.Dispose();
             WF_BrateNex.wF_BrateNex = null;
             GMenu.Dispose();
+            appDomainSetup.ApplicationBase = sApplicationBaseKeep;
             File.WriteAllText(sSettingFile, sSettingKeep);
             foreach (KeyValuePair<FieldInfo, object> keyValuePair in dicGMenuStatic)
             {

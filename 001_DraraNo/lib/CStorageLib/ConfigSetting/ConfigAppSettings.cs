@@ -1,5 +1,7 @@
 using System;
-using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace CStorageLib.ConfigSetting
 {
@@ -16,7 +18,8 @@ namespace CStorageLib.ConfigSetting
 
         /// <summary>
         /// The program reads and writes these files from the UI thread and from its upgrade
-        /// threads; Mono's configuration reader fails when two threads open files at once.
+        /// threads. The files are read as plain XML: Mono's System.Configuration also parses
+        /// machine.config, and fails when System.Net reads it on another thread at the same time.
         /// </summary>
         private static readonly object objectLockConfig = new object();
 
@@ -27,8 +30,8 @@ namespace CStorageLib.ConfigSetting
         {
             lock (objectLockConfig)
             {
-                KeyValueConfigurationElement element = OpenConfig(sFileName).AppSettings.Settings[sKey];
-                return (element == null) ? string.Empty : element.Value;
+                XElement element = FindSetting(OpenConfig(sFileName), sKey);
+                return (element == null) ? string.Empty : (string)element.Attribute("value") ?? string.Empty;
             }
         }
 
@@ -39,17 +42,21 @@ namespace CStorageLib.ConfigSetting
         {
             lock (objectLockConfig)
             {
-                Configuration configuration = OpenConfig(sFileName);
-                KeyValueConfigurationCollection settings = configuration.AppSettings.Settings;
-                if (settings[sKey] == null)
+                XDocument document = OpenConfig(sFileName);
+                XElement element = FindSetting(document, sKey);
+                if (element == null)
                 {
-                    settings.Add(sKey, sValue);
+                    XElement appSettings = document.Root.Element("appSettings");
+                    if (appSettings == null)
+                    {
+                        appSettings = new XElement("appSettings");
+                        document.Root.Add(appSettings);
+                    }
+                    element = new XElement("add", new XAttribute("key", sKey));
+                    appSettings.Add(element);
                 }
-                else
-                {
-                    settings[sKey].Value = sValue;
-                }
-                configuration.Save(ConfigurationSaveMode.Modified);
+                element.SetAttributeValue("value", sValue);
+                document.Save(sFileName);
             }
         }
 
@@ -75,11 +82,15 @@ namespace CStorageLib.ConfigSetting
             SetConfigValue(sMyKeyValueFileName, sKey, sNewValue);
         }
 
-        private static Configuration OpenConfig(string sFileName)
+        private static XDocument OpenConfig(string sFileName)
         {
-            ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
-            fileMap.ExeConfigFilename = sFileName;
-            return ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
+            return File.Exists(sFileName) ? XDocument.Load(sFileName) : new XDocument(new XElement("configuration"));
+        }
+
+        private static XElement FindSetting(XDocument document, string sKey)
+        {
+            XElement appSettings = document.Root.Element("appSettings");
+            return (appSettings == null) ? null : appSettings.Elements("add").LastOrDefault(element => (string)element.Attribute("key") == sKey);
         }
     }
 }
