@@ -210,7 +210,9 @@ namespace USBHIDControl
     /// <summary>
     /// The keyboard: feature reports. A command sets the status read back by 0x16 (1 done, 0
     /// refused); reads and writes name address and length in a 6-byte head (UInt32, UInt16),
-    /// writes carry the data after it; erase clears the 4 KB sector.
+    /// writes carry the data after it; erase clears the 4 KB sector. Address 0 holds the active
+    /// profile and its complement, profile i's settings are at (i + 1) * 0x10000; its profile key
+    /// selects a profile (fnProfileKey).
     /// </summary>
     internal class CSimDeviceKMB : CSimHidDevice
     {
@@ -222,6 +224,11 @@ namespace USBHIDControl
         private uint uReadAddr;
         private int iReadLength;
         private byte bStatus;
+
+        /// <summary>
+        /// The profile key's last position as USBDevices.txt gives it.
+        /// </summary>
+        private string sProfileKey = string.Empty;
 
         public CSimDeviceKMB()
             : base("KMB", 0x3938, 0x1160, new[] { fnCaps(0x0001, 0x0006, 9, 2), fnCaps(0xFF19, 0xFF19, 64, 64) }, 0x80000, 0xFF)
@@ -264,6 +271,10 @@ namespace USBHIDControl
                 case 0x10:
                     Array.Copy(abDeviceInfo, abBuffer, Math.Min(abDeviceInfo.Length, iLength));
                     return true;
+                case 0x14:
+                    // The settings of the active profile.
+                    Array.Copy(abMemory, (abMemory[0] % 5 + 1) * 0x10000, abBuffer, 0, iLength);
+                    return true;
                 case 0x16:
                     abBuffer[0] = bStatus;
                     return true;
@@ -281,6 +292,31 @@ namespace USBHIDControl
                     return true;
             }
             return base.fnGetFeature(bReportID, abBuffer, iLength);
+        }
+
+        /// <summary>
+        /// The profile key set to sKey ("1" to "5"): when it moved to a profile the keyboard holds
+        /// (its settings area not blank), the keyboard makes that profile the active one and tells
+        /// so in a status input report (0x01, profile index). Called with WindowsUSBAPI.objectLock
+        /// held.
+        /// </summary>
+        public void fnProfileKey(string sKey)
+        {
+            int iProfile;
+            if (sKey == sProfileKey)
+            {
+                return;
+            }
+            sProfileKey = sKey;
+            if (!int.TryParse(sKey, out iProfile) || (iProfile < 1) || (iProfile > 5) || (abMemory[iProfile * 0x10000] == bBlank))
+            {
+                return;
+            }
+            abMemory[0] = (byte)(iProfile - 1);
+            abMemory[1] = (byte)~abMemory[0];
+            byte[] abReply = fnReply(0x09, 0x01);
+            abReply[2] = abMemory[0];
+            WindowsUSBAPI.fnInputReport(this, abReply);
         }
     }
 

@@ -1,9 +1,10 @@
 // Stand-in for plugging USB devices in and out, and for the system's WM_DEVICECHANGE broadcast:
 // USBDevices.txt beside the program lists the simulated devices plugged in, one name a line (AZ2,
 // KMB, OA6; any other line, such as "#OA6", plugs nothing). Without the file all three are
-// plugged in. The file is read at start and then twice a second; on a change, the program's open
-// top-level windows get WM_DEVICECHANGE (removal, then arrival) in their WndProc on their UI
-// thread, as the system broadcasts it to top-level windows.
+// plugged in. A line "KMB 3" also turns the keyboard's profile key to profile 3 (1 to 5; see
+// CSimDeviceKMB.fnProfileKey). The file is read at start and then twice a second; on a change,
+// the program's open top-level windows get WM_DEVICECHANGE (removal, then arrival) in their
+// WndProc on their UI thread, as the system broadcasts it to top-level windows.
 using System;
 using System.IO;
 using System.Linq;
@@ -73,17 +74,22 @@ namespace USBHIDControl
         /// </summary>
         private static int fnPlug(string sList)
         {
-            string[] asName = sList.Split('\n').Select(s => s.Trim()).ToArray();
+            string[] asLine = sList.Split('\n').Select(s => s.Trim()).ToArray();
             int iChanges = 0;
             lock (WindowsUSBAPI.objectLock)
             {
                 foreach (CSimHidDevice cSimHidDevice in WindowsUSBAPI.acSimHidDevice)
                 {
-                    bool bPlugged = asName.Contains(cSimHidDevice.sName);
+                    string sLine = asLine.FirstOrDefault(s => s.Split(' ')[0] == cSimHidDevice.sName);
+                    bool bPlugged = sLine != null;
                     if (bPlugged != cSimHidDevice.bPlugged)
                     {
                         cSimHidDevice.fnSetPlugged(bPlugged);
                         iChanges |= bPlugged ? 1 : 2;
+                    }
+                    if (bPlugged && (cSimHidDevice is CSimDeviceKMB))
+                    {
+                        ((CSimDeviceKMB)cSimHidDevice).fnProfileKey(sLine.Substring(cSimHidDevice.sName.Length).Trim());
                     }
                 }
             }

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CCWin.SkinControl;
@@ -19,94 +17,16 @@ using DraraNo.BrateNex.Main.Macro;
 using DraraNo.BrateNex.Main.Mouse;
 using DraraNo.BrateNex.Main.MouseAZ2;
 using DraraNo.BrateNex.Main.MouseAZ2.File;
-using USBHIDControl;
 using Xunit;
+using static DraraNo.Tests.Peripherals;
 using static DraraNo.BrateNex.Dev.CDeviceAZ2;
 
 namespace DraraNo.Tests
 {
-    /// <summary>
-    /// GMenu started, and the peripherals window opened from its tray item, once for the class; a
-    /// first start of the peripherals (no user profiles or macros yet).
-    /// </summary>
-    public sealed class BrateNexFixture : IDisposable
-    {
-        public static readonly string sConfigDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrateNexConfig");
-        private static readonly string sSettingFile = Path.Combine(sConfigDir, "BrateNex.xml");
-        /// <summary>
-        /// The shipped settings file, which the program also saves to: put back at the end.
-        /// </summary>
-        private readonly string sSettingKeep = File.ReadAllText(sSettingFile);
-        internal readonly GMenuHarness GMenu;
-        public readonly WF_BrateNex BrateNex;
-        public readonly WF_Mouse Mouse;
-
-        /// <summary>
-        /// GMenu keeps the displays it found, their support and its pages in static fields: they
-        /// are put back as found, so the next GMenu of the test run starts afresh.
-        /// </summary>
-        private readonly Dictionary<FieldInfo, object> dicGMenuStatic = typeof(GMenu).GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-            .Where(field => !field.IsLiteral && !field.IsInitOnly)
-            .ToDictionary(field => field, field => Copy(field.GetValue(null)));
-
-        private readonly AppDomainSetup appDomainSetup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
-        private readonly string sApplicationBaseKeep;
-
-        private static object Copy(object o)
-        {
-            return (o is System.Collections.IList) ? Activator.CreateInstance(o.GetType(), o) : o;
-        }
-
-        public BrateNexFixture()
-        {
-            // The test host's base directory lacks the trailing separator the program's paths
-            // (base directory + "BrateNexConfig\...") expect of it.
-            sApplicationBaseKeep = appDomainSetup.ApplicationBase;
-            appDomainSetup.ApplicationBase = sConfigDir.Substring(0, sConfigDir.Length - "BrateNexConfig".Length);
-            CTApp_Setting.sAppConfigBaseDirectory = AppDomain.CurrentDomain.BaseDirectory + "BrateNexConfig\\BrateNex.xml";
-            typeof(CTApp_Setting).GetField("cTApp_Setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            File.Delete(sSettingFile);
-            foreach (string sDir in new[] { "AZ2File", "MacroFile" })
-            {
-                if (Directory.Exists(Path.Combine(sConfigDir, sDir)))
-                {
-                    Directory.Delete(Path.Combine(sConfigDir, sDir), true);
-                }
-            }
-            GMenu = new GMenuHarness();
-            GMenu.Call("AOCGTooltoolStripMenuItem_Click", null, EventArgs.Empty);
-            BrateNex = WF_BrateNex.wF_BrateNex;
-            BrateNex.Location = Point.Empty;
-            PeripheralsMouseTests.WaitFor(() => WF_Base.bDeviceUIIniSuccess);
-            Mouse = PeripheralsMouseTests.Get<List<WF_Base>>(BrateNex, "listWF_Base").OfType<WF_Mouse>().Single();
-        }
-
-        public void Dispose()
-        {
-            WF_Base.timerDetectProcess.Stop();
-            BrateNex.Dispose();
-            WF_BrateNex.wF_BrateNex = null;
-            GMenu.Dispose();
-            appDomainSetup.ApplicationBase = sApplicationBaseKeep;
-            File.WriteAllText(sSettingFile, sSettingKeep);
-            foreach (KeyValuePair<FieldInfo, object> keyValuePair in dicGMenuStatic)
-            {
-                keyValuePair.Key.SetValue(null, Copy(keyValuePair.Value));
-            }
-        }
-    }
-
     public class PeripheralsMouseTests : IClassFixture<BrateNexFixture>, IDisposable
     {
-        private const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        private static readonly string sPlugFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "USBDevices.txt");
         private readonly BrateNexFixture f;
         private readonly WF_Mouse mouse;
-
-        /// <summary>
-        /// What a dialog's steps threw: the dialog is closed then, and the test fails with it.
-        /// </summary>
-        private static Exception exceptionDialog;
 
         /// <summary>
         /// Each test starts on the mouse page.
@@ -121,115 +41,13 @@ namespace DraraNo.Tests
 
         public void Dispose()
         {
-            Exception exception = exceptionDialog;
-            exceptionDialog = null;
-            Assert.Null(exception);
+            Assert.Null(TakeDialogException());
         }
 
         #region helpers
-        public static T Get<T>(object o, string sName)
-        {
-            return (T)o.GetType().GetField(sName, ALL).GetValue(o);
-        }
-
         private T M<T>(string sName)
         {
             return Get<T>(mouse, sName);
-        }
-
-        private static object Call(object o, string sName, params object[] aArgs)
-        {
-            return o.GetType().GetMethods(ALL).Single(m => m.Name == sName && m.GetParameters().Length == aArgs.Length).Invoke(o, aArgs);
-        }
-
-        /// <summary>
-        /// A click as the user gives it (CheckBox toggles itself), handlers included.
-        /// </summary>
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", ALL).Invoke(control, new object[] { EventArgs.Empty });
-            GMenuHarness.Pump(300);
-        }
-
-        /// <summary>
-        /// A click on a bar iX pixels from its left: the page reads the value off the cursor.
-        /// </summary>
-        private static void ClickAt(Control control, int iX)
-        {
-            Cursor.Position = control.PointToScreen(new Point(iX, control.Height / 2));
-            Click(control);
-        }
-
-        public static void WaitFor(Func<bool> funcDone, int iMilliseconds = 10000)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (!funcDone())
-            {
-                Assert.True(stopwatch.ElapsedMilliseconds < iMilliseconds, "timed out");
-                GMenuHarness.Pump(50);
-            }
-        }
-
-        /// <summary>
-        /// Runs action once funcReady holds, from the message loop (a modal dialog's included);
-        /// gives up after 20 s.
-        /// </summary>
-        private static void WhenTrue(Func<bool> funcReady, Action action)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                bool bReady = funcReady();
-                if (bReady || stopwatch.ElapsedMilliseconds > 20000)
-                {
-                    timer.Dispose();
-                }
-                if (bReady)
-                {
-                    action();
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>
-        /// Runs action on the dialog T once it shows (ShowDialog does not return until it closes),
-        /// posted to it as a click would be: a dialog it opens is answered from there.
-        /// </summary>
-        private static void WhenShown<T>(Action<T> action) where T : Form
-        {
-            WhenTrue(() => Application.OpenForms.OfType<T>().Any(form => form.Visible), () =>
-            {
-                T form = Application.OpenForms.OfType<T>().Last(form1 => form1.Visible);
-                form.BeginInvoke(new Action(() =>
-                {
-                    try
-                    {
-                        action(form);
-                    }
-                    catch (Exception exception)
-                    {
-                        exceptionDialog = exception;
-                        form.Close();
-                    }
-                }));
-            });
-        }
-
-        /// <summary>
-        /// Answers a file dialog once it shows, with sPath as the file chosen. The dialog opens in
-        /// sPath's folder (not in the one last used, which may be large).
-        /// </summary>
-        private static void AnswerFileDialog(FileDialog fileDialog, string sPath)
-        {
-            fileDialog.InitialDirectory = Path.GetDirectoryName(sPath);
-            Func<string, object> field = sName => typeof(FileDialog).GetField(sName, ALL).GetValue(fileDialog);
-            WhenTrue(() => ((Form)field("form")).Visible, () =>
-            {
-                ((ComboBox)field("fileNameComboBox")).Text = sPath;
-                ((Button)field("openSaveButton")).PerformClick();
-            });
         }
 
         private CTApp_AZ2Profile Profile
@@ -242,15 +60,9 @@ namespace DraraNo.Tests
             get { return ref Profile.device.parameterNvr[Profile.device.golbal.bParamterGroupIdx].set; }
         }
 
-        private static byte[] MouseMemory()
-        {
-            object cSimDevice = ((Array)typeof(WindowsUSBAPI).GetField("acSimHidDevice", ALL).GetValue(null)).GetValue(0);
-            return Get<byte[]>(cSimDevice, "abMemory");
-        }
-
         private static T Read<T>(int iAddr)
         {
-            return (T)CStructDeal.BytesToStruct(MouseMemory().Skip(iAddr).Take(Marshal.SizeOf(typeof(T))).ToArray(), typeof(T));
+            return (T)CStructDeal.BytesToStruct(DeviceMemory(0).Skip(iAddr).Take(Marshal.SizeOf(typeof(T))).ToArray(), typeof(T));
         }
 
         /// <summary>
@@ -280,12 +92,6 @@ namespace DraraNo.Tests
             f.BrateNex.SaveBrateNexAllXMLFile();
             mouse.cUSBHotPlugHandleUI.NewUSBHotPlug(CUSBMainEvent.EUSBEvent.A6_SyncLightCancel);
             GMenuHarness.Pump(500);
-        }
-
-        private static void Plug(string sList)
-        {
-            File.WriteAllText(sPlugFile, sList);
-            GMenuHarness.Pump(1500);
         }
 
         private void SelectProfile(int iIndex)
@@ -465,7 +271,7 @@ namespace DraraNo.Tests
             {
                 toolStripMode.Items[2].PerformClick();
                 GMenuHarness.Pump(500);
-                Assert.Equal(2, MouseMemory()[0x2000]);
+                Assert.Equal(2, DeviceMemory(0)[0x2000]);
                 Reload();
                 Assert.Equal(2, Profile.device.golbal.bParamterGroupIdx);
             }
@@ -474,7 +280,7 @@ namespace DraraNo.Tests
                 toolStripMode.Items[0].PerformClick();
                 GMenuHarness.Pump(500);
             }
-            Assert.Equal(0, MouseMemory()[0x2000]);
+            Assert.Equal(0, DeviceMemory(0)[0x2000]);
         }
 
         [Fact]
@@ -937,8 +743,7 @@ namespace DraraNo.Tests
         public void ABlankMousepadIsGivenTheProfile()
         {
             CDeviceOA6 cDeviceOA6 = CUSBHotPlugHIDDeal.cDeviceOA6;
-            object cSimDevice = ((Array)typeof(WindowsUSBAPI).GetField("acSimHidDevice", ALL).GetValue(null)).GetValue(2);
-            byte[] abMemory = Get<byte[]>(cSimDevice, "abMemory");
+            byte[] abMemory = DeviceMemory(2);
             for (int i = 0; i < abMemory.Length; i++)
             {
                 abMemory[i] = 0xFF;

@@ -212,9 +212,10 @@ namespace DraraNo.BrateNex.App
 
         private void SkinButton_OK_Click(object sender, EventArgs e)
         {
-            // Import paths are saved before they are synced into the file name paths.
-            cProfileDefSetting.fnSave_dicImportRecord_DialogPath();
+            // The file name paths are synced first, so an imported file is saved under the name
+            // its slot took.
             cProfileDefSetting.fnSync_dicImportRecord_lsFileNamePath();
+            cProfileDefSetting.fnSave_dicImportRecord_DialogPath();
             cProfileDefSetting.fnSavedicExEFileNameChange();
             cProfileDefSetting.dialogResult = DialogResult.OK;
             this.Close();

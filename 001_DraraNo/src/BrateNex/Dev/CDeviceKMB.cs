@@ -393,9 +393,14 @@ namespace DraraNo.BrateNex.Dev
             if (Monitor.TryEnter(objectLockUSBDevice))
             {
                 // The device must accept UPDATE_START before any memory access. Retries every 100
-                // ms with no upper limit.
+                // ms while the keyboard is plugged in.
                 while (!WriteUSBHID(USB_VENDOR_CMD_UPDATE_START, USB_REP_ID))
                 {
+                    if (G_HidDeviceObject == WindowsUSBAPI.INVALID_HANDLE_VALUE)
+                    {
+                        Monitor.Exit(objectLockUSBDevice);
+                        return;
+                    }
                     Thread.Sleep(100);
                 }
 

@@ -93,6 +93,7 @@ namespace DraraNo.BrateNex.Main
         {
             // The language is loaded before the picture view is selected by clicking its button.
             MultiLanguage.LoadLanguage(this, GetType(), G_sFontFamily);
+            MultiLanguage.LoadLanguage(skinContextMenuStripKeyBoardDown, GetType(), G_sFontFamily);
             listEffectValueUIIni();
             MaintoolSButton_Picture.PerformClick();
         }

@@ -29,11 +29,11 @@ namespace DraraNo.BrateNex.Main
             byte bEffect = CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.effect;
             // Stops here when the stored value already matches, so nothing is written or sent to
             // the device when the value has not changed.
-            if (CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].speed == (byte)skinProgressBar_Speed.Value)
+            if (CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].get_speed() == (byte)skinProgressBar_Speed.Value)
             {
                 return;
             }
-            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].speed = (byte)skinProgressBar_Speed.Value;
+            CTApp_KMBSetting.getInstance().CTApp_KMBFile[iCurFileIndex].device.parameterNvr.set.config.mode[bEffect].set_speed((byte)skinProgressBar_Speed.Value);
             SkinTrackBar_SpeedIni((SkinProgressBar)sender, true);
         }
 

@@ -343,6 +343,7 @@ namespace DraraNo.BrateNex.Main
         {
             // The language is loaded first, and then the effect list is rebuilt.
             MultiLanguage.LoadLanguage(this, this.GetType(), G_sFontFamily);
+            MultiLanguage.LoadLanguage(skinContextMenuStripKeyBoardDown, this.GetType(), G_sFontFamily);
             listEffectValueUIIni();
         }
         /// <summary>

@@ -373,6 +373,8 @@ namespace DraraNo.BrateNex.Main
                 skinComboBox_effect.Items.AddRange(listEffectValue.ToArray());
 
             }));
+            // Clearing the list clears the box's text too: the effect is shown again.
+            SkinComboBox_effectIni(false);
         }
 
         /// <summary>

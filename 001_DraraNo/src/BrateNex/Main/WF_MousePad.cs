@@ -93,6 +93,7 @@ namespace DraraNo.BrateNex.Main
             skinButtonLightEffect_Counterclockwise.Click += SkinButtonLightEffect_Counterclockwise_Click;
             skinProgressBarLightEffect_Speed.Click += skinProgressBarLightEffect_Speed_Click;
             skinProgressBarLightEffect_Brightness.Click += skinProgressBarLightEffect_Brightness_Click;
+            timerExit.Tick += TimerExit_Tick;
         }
         public void WF_ExtendIni()
         {
@@ -447,6 +448,8 @@ namespace DraraNo.BrateNex.Main
                 skinComboBox_effect.Items.Clear();
                 skinComboBox_effect.Items.AddRange(listEffectValue.ToArray());
             }));
+            // Clearing the list clears the box's text too: the effect is shown again.
+            SkinComboBox_effectUIIni();
         }
 
 

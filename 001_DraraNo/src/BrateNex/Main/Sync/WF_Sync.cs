@@ -438,6 +438,8 @@ namespace DraraNo.BrateNex.Main.Sync
                 skinComboBox_effect.Items.Clear();
                 skinComboBox_effect.Items.AddRange(listEffectValue.ToArray());
             }));
+            // Clearing the list clears the box's text too: the effect is shown again.
+            SkinComboBox_effectUIIni();
         }
         void SkinComboBox_effectUIIni()
         {
