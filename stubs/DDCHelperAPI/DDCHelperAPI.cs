@@ -318,18 +318,12 @@ namespace CSDDCHelperAPILib
         /// </summary>
         public static int getTPVExternDDCCIValue_CS(int iDisplayIndex, CGMenuStdVCPCmd.eVCPOpCode_E eVCPPage, CGMenuStdVCPCmd.eVCPOpCode_E eVCPCmd, byte bSubCode, ref int iMaxValue)
         {
-            return GetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, ref iMaxValue);
+            return getBRISALIOExternDDCCIValue_CS(iDisplayIndex, eVCPPage, eVCPCmd, bSubCode, ref iMaxValue);
         }
 
         public static bool setTPVExternDDCCIValue_CS(int iDisplayIndex, CGMenuStdVCPCmd.eVCPOpCode_E eVCPPage, CGMenuStdVCPCmd.eVCPOpCode_E eVCPCmd, byte bSubCode, int iValue)
         {
-            lock (objLock)
-            {
-                if (!SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue))
-                    return false;
-                SaveState();
-                return true;
-            }
+            return setBRISALIOExternDDCCIValue_CS(iDisplayIndex, eVCPPage, eVCPCmd, bSubCode, iValue);
         }
 
         /// <summary>

@@ -100,15 +100,6 @@ namespace DraraNo.Tests
             return saved;
         }
 
-        private static void WaitFor(Func<bool> condition)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (!condition() && stopwatch.ElapsedMilliseconds < 15000)
-            {
-                GMenuHarness.Pump(100);
-            }
-        }
-
         /// <summary>
         /// Answers the next modal dialog from the message loop it runs (under Mono a file dialog
         /// or a message box is a form of its own).
@@ -334,7 +325,7 @@ namespace DraraNo.Tests
                 CXMLConfigManage.SaveXMLConfig(exported, sExport);
                 AnswerFileDialog(gMenu, "openFileDialogImport", sExport);
                 gMenu.Call("buttonImport_Click", null, EventArgs.Empty);
-                WaitFor(() => MonitorValue(CGMenuStdVCPCmd.eVCPOpCode_E.VCPCMD_Brightness) == 33);
+                GMenuHarness.PumpUntil(() => MonitorValue(CGMenuStdVCPCmd.eVCPOpCode_E.VCPCMD_Brightness) == 33, 15000);
                 Assert.Equal(33, MonitorValue(CGMenuStdVCPCmd.eVCPOpCode_E.VCPCMD_Brightness));
                 Assert.Equal(33, Saved().CGMenuDataGModeAdSetting.Brightness);
                 Assert.Equal(1.0, Saved().CGMenuConfig.Opacity);
@@ -360,7 +351,7 @@ namespace DraraNo.Tests
                 GMenuHarness.Pump(100);
                 gMenu.Get<ToolStripMenuItem>("rescanToolStripMenuItem").PerformClick();
                 Assert.True(gMenu.Form.Visible);
-                WaitFor(() => gMenu.Get<SkinTrackBar>("skinTrackBarDisplay__Volume").Value == 55);
+                GMenuHarness.PumpUntil(() => gMenu.Get<SkinTrackBar>("skinTrackBarDisplay__Volume").Value == 55, 15000);
                 Assert.Equal(55, gMenu.Get<SkinTrackBar>("skinTrackBarDisplay__Volume").Value);
                 gMenu.WaitForWork();
 
@@ -480,7 +471,7 @@ namespace DraraNo.Tests
             thread.SetApartmentState(ApartmentState.STA);
             GMenuHarness.ResetStatics();
             thread.Start();
-            WaitFor(() => gMenu != null && gMenu.IsHandleCreated);
+            GMenuHarness.PumpUntil(() => gMenu != null && gMenu.IsHandleCreated, 15000);
             Thread.Sleep(3000);
 
             CGMenuSetting.getInstance().CGMenuConfig.Opacity = 0.5;

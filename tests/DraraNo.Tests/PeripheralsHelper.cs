@@ -167,12 +167,7 @@ namespace DraraNo.Tests
 
         public static void WaitFor(Func<bool> funcDone, int iMilliseconds = 10000)
         {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (!funcDone())
-            {
-                Assert.True(stopwatch.ElapsedMilliseconds < iMilliseconds, "timed out");
-                GMenuHarness.Pump(50);
-            }
+            GMenuHarness.PumpUntil(funcDone, iMilliseconds);
         }
 
         /// <summary>

@@ -100,11 +100,7 @@ namespace DraraNo.Tests
 
         private static void WaitFor(Func<bool> fDone)
         {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (!fDone() && stopwatch.ElapsedMilliseconds < 30000)
-            {
-                GMenuHarness.Pump(100);
-            }
+            GMenuHarness.PumpUntil(fDone, 30000);
             GMenuHarness.Pump(300);
         }
 
