@@ -25,8 +25,8 @@ namespace DraraNo
             LogManager.GetLogger(LOG_TAG).Debug(e.ToString());
             if(true == e.Alt || true == e.Shift || true == e.Control)
             {                
-                // These three key values end handling before any registration or save happens.
-                if( e.KeyValue == 18 || e.KeyValue == 16 || e.KeyValue == 17 ) return;
+                // A modifier key alone ends handling before any registration or save happens.
+                if( e.KeyCode == Keys.Menu || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.ControlKey ) return;
 
                 try
                 {

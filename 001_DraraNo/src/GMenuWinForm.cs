@@ -727,15 +727,14 @@ namespace DraraNo
         }
 
         /// <summary>
-        /// Returns true when the candidate text already appears in the stored hotkey JSON as the
-        /// end of a string value. Because of the trailing quote, "Control+F5" also matches a stored
-        /// "Shift+Control+F5". No conflict is reported when the candidate equals the button's
+        /// Returns true when the candidate text already stands in the stored hotkey JSON as a
+        /// whole string value. No conflict is reported when the candidate equals the button's
         /// current text or nothing is stored.
         /// </summary>
         private bool hotKeyRegisterBySelf(String buttonHotKeyTextTmp, String CurbuttonHotKeyTextTmp)
         {
             if (!string.IsNullOrEmpty(GMenuSetting.CGMenuSetting.getInstance().CGMenuConfig.HotKeyStirng)
-                    && GMenuSetting.CGMenuSetting.getInstance().CGMenuConfig.HotKeyStirng.Contains(buttonHotKeyTextTmp + "\"")
+                    && GMenuSetting.CGMenuSetting.getInstance().CGMenuConfig.HotKeyStirng.Contains("\"" + buttonHotKeyTextTmp + "\"")
                     && !buttonHotKeyTextTmp.Equals(CurbuttonHotKeyTextTmp))
             {
                 MessageBox.Show(CHotKeyRegisterEx.EX_HotKeyRegisterFail);

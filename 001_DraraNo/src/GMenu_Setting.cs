@@ -223,8 +223,8 @@ namespace DraraNo
 
             if (downloadFileList.Count == 0)
             {
-                notifyIconShowBalloonTip(Application.ProductName, string.Format("NewVersion:{0}\r\n{1}", sNewVersionName, "The Next Launch Will Be Applied"),
-                        ToolTipIcon.Info, true, 2);
+                BeginInvoke(new Action(() => notifyIconShowBalloonTip(Application.ProductName, string.Format("NewVersion:{0}\r\n{1}", sNewVersionName, "The Next Launch Will Be Applied"),
+                        ToolTipIcon.Info, true, 2)));
                 sHaveDownloadPackageVersion = sNewVersionName;
                 LogManager.GetLogger(LOG_TAG).Info("Success");
             }

@@ -105,6 +105,9 @@ namespace CSDDCHelperAPILib
             }
         }
 
+        private const byte bDCBModeFirst = (byte)CGMenuBRISALIOExtVCPCmd.eVCPOpCode_E.VCPSET_DynamicContrastBasedOnMode_FullEnhance;
+        private const byte bDCBModeLast = (byte)CGMenuBRISALIOExtVCPCmd.eVCPOpCode_E.VCPSET_DynamicContrastBasedOnMode_AutoDetect;
+
         private static List<CMonitor> lMonitor = new List<CMonitor>();
         private static readonly object objLock = new object();
 
@@ -117,6 +120,20 @@ namespace CSDDCHelperAPILib
             lock (objLock)
             {
                 lMonitor.Clear();
+                LoadMonitors();
+            }
+        }
+
+        /// <summary>
+        /// Reads DDCMonitors.xml. A monitor already in the list keeps the values set on it; any
+        /// other takes those kept in DDCMonitorsState.xml, or else its start values.
+        /// </summary>
+        private static void LoadMonitors()
+        {
+            lock (objLock)
+            {
+                List<CMonitor> lKnown = lMonitor;
+                lMonitor = new List<CMonitor>();
                 try
                 {
                     XmlDocument xmlDocument = new XmlDocument();
@@ -141,7 +158,8 @@ namespace CSDDCHelperAPILib
                             monitor.dicStartValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Value"));
                             monitor.dicMaxValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Max"));
                         }
-                        monitor.dicValue = new Dictionary<int, int>(monitor.dicStartValue);
+                        CMonitor known = lKnown.Find(m => m.sName == monitor.sName);
+                        monitor.dicValue = known != null ? known.dicValue : new Dictionary<int, int>(monitor.dicStartValue);
                         lMonitor.Add(monitor);
                     }
                     string sStateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sStateFileName);
@@ -151,6 +169,8 @@ namespace CSDDCHelperAPILib
                         foreach (XmlElement xMonitor in xmlDocument.DocumentElement.GetElementsByTagName("Monitor"))
                         {
                             CMonitor monitor = lMonitor.Find(m => m.sName == xMonitor.GetAttribute("Name"));
+                            if (monitor == null || lKnown.Exists(m => m.sName == monitor.sName))
+                                continue;
                             foreach (XmlElement xVcp in xMonitor.GetElementsByTagName("Vcp"))
                             {
                                 monitor.dicValue[VcpKey(xVcp)] = Convert.ToInt32(xVcp.GetAttribute("Value"));
@@ -166,14 +186,16 @@ namespace CSDDCHelperAPILib
         }
 
         /// <summary>
-        /// Lists the attached displays by name into aListDisplayName and fills
-        /// dicDisplayAndDeviceName. sCurDisplayName stays if that display is still there, else it
-        /// becomes the first one. Returns the index of sCurDisplayName, or -1 with no display.
+        /// Reads DDCMonitors.xml again, as a scan finds the displays attached now, and lists them by
+        /// name into aListDisplayName and fills dicDisplayAndDeviceName. sCurDisplayName stays if
+        /// that display is still there, else it becomes the first one. Returns the index of
+        /// sCurDisplayName, or -1 with no display.
         /// </summary>
         public static int EnumDisplayIDIni_CS(ref List<string> aListDisplayName, ref string sCurDisplayName)
         {
             lock (objLock)
             {
+                LoadMonitors();
                 aListDisplayName = new List<string>();
                 dicDisplayAndDeviceName.Clear();
                 foreach (CMonitor monitor in lMonitor)
@@ -308,6 +330,15 @@ namespace CSDDCHelperAPILib
             {
                 if (!SetValue(iDisplayIndex, (byte)eVCPPage, bSubCode, iValue))
                     return false;
+                // The DCB mode sub-codes are one choice on the monitor: one set on clears the others.
+                if (eVCPPage == CGMenuStdVCPCmd.eVCPOpCode_E.VCP_BRISALIO && iValue != 0 && bSubCode >= bDCBModeFirst && bSubCode <= bDCBModeLast)
+                {
+                    for (byte bDCBMode = bDCBModeFirst; bDCBMode <= bDCBModeLast; bDCBMode++)
+                    {
+                        if (bDCBMode != bSubCode)
+                            lMonitor[iDisplayIndex].dicValue[VcpKey((byte)eVCPPage, bDCBMode)] = 0;
+                    }
+                }
                 SaveState();
                 return true;
             }

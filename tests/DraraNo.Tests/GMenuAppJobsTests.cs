@@ -46,9 +46,11 @@ namespace DraraNo.Tests
         private readonly string sConfigFileNameKeep = CXMLConfigManage.sConfigFileName;
         private readonly string sConfigFileNameCloneKeep = CXMLConfigManage.sConfigFileNameClone;
         private readonly string sMyKeyValueFileNameKeep = ConfigAppSettings.sMyKeyValueFileName;
-        // As GMenu names it (the test host's base directory has no closing separator).
-        private readonly string sScreenIni = AppDomain.CurrentDomain.BaseDirectory + "Screen+.ini";
+        // Beside the program, where the screen-layout helper reads it. GMenu names it by the base
+        // directory, which in the test host lacks the closing separator, so it is pointed here.
+        private readonly string sScreenIni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Screen+.ini");
         private readonly string sScreenIniKeep;
+        private readonly object screenIniKeep = typeof(GMenu).GetField("CIniFile_c", Any).GetValue(null);
 
         public GMenuAppJobsTests()
         {
@@ -57,6 +59,7 @@ namespace DraraNo.Tests
             CXMLConfigManage.sConfigFileNameClone = Path.Combine(sDir, "GMenuSettingClone.xml");
             ConfigAppSettings.sMyKeyValueFileName = Path.Combine(sDir, "DraraNo.exe.config");
             sScreenIniKeep = File.Exists(sScreenIni) ? File.ReadAllText(sScreenIni) : null;
+            typeof(GMenu).GetField("CIniFile_c", Any).SetValue(null, new CIniFile(sScreenIni));
         }
 
         public void Dispose()
@@ -64,6 +67,7 @@ namespace DraraNo.Tests
             CXMLConfigManage.sConfigFileName = sConfigFileNameKeep;
             CXMLConfigManage.sConfigFileNameClone = sConfigFileNameCloneKeep;
             ConfigAppSettings.sMyKeyValueFileName = sMyKeyValueFileNameKeep;
+            typeof(GMenu).GetField("CIniFile_c", Any).SetValue(null, screenIniKeep);
             if (sScreenIniKeep == null)
             {
                 File.Delete(sScreenIni);
@@ -102,9 +106,9 @@ namespace DraraNo.Tests
 
         /// <summary>
         /// Answers the next modal dialog from the message loop it runs (under Mono a file dialog
-        /// or a message box is a form of its own).
+        /// or a message box is a form of its own). Disposing the timer returned stops waiting.
         /// </summary>
-        private static void AnswerNextDialog(Action<Form> answer)
+        private static System.Windows.Forms.Timer AnswerNextDialog(Action<Form> answer)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -117,6 +121,7 @@ namespace DraraNo.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
@@ -223,6 +228,18 @@ namespace DraraNo.Tests
                     Assert.Equal(CHotKeyRegisterEx.EX_HotKeyRegisterFail, sMessage);
                     Assert.Equal("Control+Alt+W", gMenu.Get<Button>("buttonHotKey__BrightnessAdd").Text);
                     Assert.Contains("\"BrightnessAdd\":\"Control+Alt+W\"", Saved().CGMenuConfig.HotKeyStirng);
+
+                    // A modifier pressed alone is no combination; one that ends another's is free.
+                    EditHotKey(gMenu, "buttonHotKey__BrightnessAdd", Keys.Control | Keys.Shift | Keys.ShiftKey);
+                    Assert.Equal("Control+Alt+W", gMenu.Get<Button>("buttonHotKey__BrightnessAdd").Text);
+                    EditHotKey(gMenu, "buttonHotKey__LightFXAdd", Keys.Control | Keys.Shift | Keys.F5);
+                    bool bRefused = false;
+                    using (AnswerNextDialog(dialog => { bRefused = true; ((Button)dialog.AcceptButton).PerformClick(); }))
+                    {
+                        EditHotKey(gMenu, "buttonHotKey__LightFXDec", Keys.Shift | Keys.F5);
+                    }
+                    Assert.False(bRefused);
+                    Assert.Contains("\"LightFXDec\":\"Shift+F5\"", Saved().CGMenuConfig.HotKeyStirng);
 
                     // A settings file giving one combination twice: the second can't be
                     // registered and is reported, the others still work.
@@ -361,6 +378,13 @@ namespace DraraNo.Tests
                 GMenuHarness.Pump(100);
                 Assert.Equal("1", screenIni.ReadString("Settings", "GridLayoutSetting", "0"));
                 Assert.True(itemSingleGrid.Checked);
+                // The layout helper runs in the window's place; another layout restarts it.
+                Func<int[]> helpers = () => Process.GetProcessesByName("ScreenLM64").Select(p => p.Id).ToArray();
+                GMenuHarness.PumpUntil(() => helpers().Length == 1);
+                Assert.Equal(0, gMenu.Form.Opacity);
+                int iHelper = helpers()[0];
+                gMenu.Get<ToolStripMenuItem>("horDoubleGridD1ToolStripMenuItem__3").PerformClick();
+                GMenuHarness.PumpUntil(() => helpers().Length == 1 && helpers()[0] != iHelper);
 
                 ToolStripMenuItem itemExitScreen = gMenu.Get<ToolStripMenuItem>("exitScreenToolStripMenuItem");
                 itemExitScreen.PerformClick();
@@ -368,6 +392,8 @@ namespace DraraNo.Tests
                 Assert.True(itemExitScreen.Checked);
                 Assert.True(CGMenuSetting.getInstance().CGMenuDataTray.exitScreenToolStripMenuCheck);
                 Assert.Equal("1", screenIni.ReadString("Settings", "CloseScreen", "0"));
+                GMenuHarness.PumpUntil(() => helpers().Length == 0);
+                Assert.NotEqual(0, gMenu.Form.Opacity);
             }
         }
 

@@ -356,8 +356,13 @@ namespace DraraNo.Tests
         public void DynamicContrastDialPointAndDcr()
         {
             OpenAdvancedSetting();
+            Click("radioButtonAdSetDCBMFullEnhance");
             Click("radioButtonAdSetDCBMSkyBlue");
             Assert.Equal(1, Vendor(0x33));
+            // Reopened, the page shows the mode chosen last.
+            Click("buttonGMAdSetBack");
+            OpenAdvancedSetting();
+            Assert.True(C<RadioButton>("radioButtonAdSetDCBMSkyBlue").Checked);
             Click("radioButtonAdSetDCBMOff");
             Assert.True(new[] { 0x31, 0x32, 0x33, 0x34, 0x35 }.All(i => Vendor(i) == 0));
 
@@ -584,6 +589,8 @@ namespace DraraNo.Tests
         [Fact]
         public void LoadAndRescanSwitchThePagesToTheChosenMonitor()
         {
+            string sMonitorFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDCMonitors.xml");
+            string sMonitors = File.ReadAllText(sMonitorFile);
             try
             {
                 Load("2. SIM 24B");
@@ -594,14 +601,20 @@ namespace DraraNo.Tests
                 Assert.Equal(44, Vcp(Std.LineOutVolume, 1));
                 Assert.Equal(iVolume1, Vcp(Std.LineOutVolume));
 
-                // The tray's Rescan finds the monitors again and keeps the chosen one.
+                // The tray's Rescan finds the monitors again, a renamed one too, and keeps the
+                // chosen one and what was set.
+                File.WriteAllText(sMonitorFile, sMonitors.Replace("\"3. SIM 22V\"", "\"3. SIM 22X\""));
                 Click("rescanToolStripMenuItem");
                 Assert.Equal("2. SIM 24B", C<ComboBox>("skinComboBoxDisplayID").Text);
+                Assert.Contains("3. SIM 22X", C<ComboBox>("skinComboBoxDisplayID").Items.Cast<object>().Select(o => o.ToString()));
+                Assert.Equal(44, Vcp(Std.LineOutVolume, 1));
                 Click("radioButtonLightFX__LEDColor_Red");
                 Assert.Equal(1, Vendor(0x53, 1));
             }
             finally
             {
+                File.WriteAllText(sMonitorFile, sMonitors);
+                Click("rescanToolStripMenuItem");
                 Load("1. SIM 27G");
             }
             Assert.Equal("Monitor Name:SIM 27G", C<Label>("skinLabelDisplay_MonitorName").Text);

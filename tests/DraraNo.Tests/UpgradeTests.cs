@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -149,6 +150,11 @@ namespace DraraNo.Tests
                 OpenUpgradePage(gMenu);
                 gMenu.Get<Button>("buttonUpgrage_Upgrage").PerformClick();
                 WaitFor(() => gMenu.Get<string>("sHaveDownloadPackageVersion").Length > 0);
+                // The balloon that tells of it belongs to the window's thread, whose message loop
+                // paints and closes it.
+                Form balloon = null;
+                GMenuHarness.PumpUntil(() => (balloon = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "BalloonWindow")) != null);
+                Assert.False(balloon.InvokeRequired);
 
                 Assert.EndsWith(":99.0", gMenu.Get<SkinLabel>("skinLabelUpgrade_NewVersion").Text);
                 Assert.Equal(100, gMenu.Get<ProgressBar>("progressBarTotal").Value);
