@@ -267,6 +267,9 @@ namespace DraraNo.Tests
         public void ModeButtonsSwitchTheGroupTheMouseUses()
         {
             ToolStrip toolStripMode = M<ToolStrip>("cSkinToolStrip_MouseMode");
+            CTApp_AZ2Profile cProfile = CTApp_AZ2Setting.getInstance().CTApp_AZ2Profile[2];
+            byte bRate = cProfile.device.parameterNvr[1].set.reportRateTime;
+            cProfile.device.parameterNvr[1].set.reportRateTime = 4;
             try
             {
                 toolStripMode.Items[2].PerformClick();
@@ -274,9 +277,21 @@ namespace DraraNo.Tests
                 Assert.Equal(2, DeviceMemory(0)[0x2000]);
                 Reload();
                 Assert.Equal(2, Profile.device.golbal.bParamterGroupIdx);
+                toolStripMode.Items[0].PerformClick();
+                GMenuHarness.Pump(500);
+
+                // After a profile switch, another mode sends that mode's settings.
+                SelectProfile(2);
+                toolStripMode.Items[1].PerformClick();
+                GMenuHarness.Pump(500);
+                Assert.Equal(Str(cProfile.device.parameterNvr[1].set), Str(DeviceSet(1)));
             }
             finally
             {
+                cProfile.device.parameterNvr[1].set.reportRateTime = bRate;
+                toolStripMode.Items[0].PerformClick();
+                GMenuHarness.Pump(500);
+                SelectProfile(0);
                 toolStripMode.Items[0].PerformClick();
                 GMenuHarness.Pump(500);
             }
@@ -432,6 +447,7 @@ namespace DraraNo.Tests
             Func<SkinProgressBar, int> value = bar => (int)Math.Round(50.0 * bar.Maximum / bar.Width);
             try
             {
+                // Near the bar's slow end: a long double-click time.
                 ClickAt(skinProgressBarDoubleClick, 50);
                 ClickAt(skinProgressBarSpeed, 50);
                 Click(M<SkinCheckBox>("skinCheckBoxSensitivity_PointEnhance"));
@@ -439,7 +455,7 @@ namespace DraraNo.Tests
                 Assert.True(CWinSysInfo.getOsMouseDoubleScrollOnePage());
                 Click(M<SkinCheckBox>("skinCheckBoxSensitivity_ScrollOnePage"));
                 ClickAt(skinProgressBarLines, 50);
-                Assert.Equal(value(skinProgressBarDoubleClick) + 200, CWinSysInfo.getOsMouseDoubleClickTime());
+                Assert.Equal(900 - value(skinProgressBarDoubleClick), CWinSysInfo.getOsMouseDoubleClickTime());
                 Assert.Equal(value(skinProgressBarSpeed), CWinSysInfo.getOsMouseSpeed());
                 Assert.Equal(!bEnhance, CWinSysInfo.getOsMouse());
                 Assert.False(CWinSysInfo.getOsMouseDoubleScrollOnePage());
@@ -450,7 +466,7 @@ namespace DraraNo.Tests
                 CWinSysInfo.setOsMouseDoubleClickTime(900, true);
                 Reload();
                 Assert.Equal(value(skinProgressBarSpeed), CWinSysInfo.getOsMouseSpeed());
-                Assert.Equal(value(skinProgressBarDoubleClick) + 200, CWinSysInfo.getOsMouseDoubleClickTime());
+                Assert.Equal(900 - value(skinProgressBarDoubleClick), CWinSysInfo.getOsMouseDoubleClickTime());
             }
             finally
             {
@@ -497,15 +513,16 @@ namespace DraraNo.Tests
             Assert.Equal(1, set.tlight.fnGet_brightness());
             Assert.Equal(3, set.tlight.fnGet_speed());
 
-            // The colour panel shows its colour on the bars, for the swatch or bars to set.
+            // The colour panel's colour goes to the bars and to the mouse.
             typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
             Click(skinColorSelectPanel);
             Assert.Equal(new[] { 255, 0, 0 }, new[] { skinProgressBarR.Value, M<SkinProgressBar>("skinProgressBar_G").Value, M<SkinProgressBar>("skinProgressBar_B").Value });
+            Assert.Equal(new byte[] { (byte)iRed, 0, 255, 255, 0, 0 }, DeviceSet(iGroup).tlight2.rgb);
 
             Reload();
             Assert.Equal(1, skinProgressBarBrightness.Value);
             Assert.Equal(3, skinProgressBarSpeed.Value);
-            Assert.Equal(0, skinProgressBarR.Value);
+            Assert.Equal(255, skinProgressBarR.Value);
             Click(M<SkinRadioButton>("skinRadioButtonLightEffect_MainLight"));
             Assert.Equal(iRed, skinProgressBarR.Value);
         }
@@ -559,6 +576,8 @@ namespace DraraNo.Tests
                 SelectProfile(1);
                 WhenShown<WF_File>(wF_File =>
                 {
+                    // What the page shows, not yet saved, is exported.
+                    acProfile[1].device.parameterNvr[0].set.tlight.fnSet_brightness(3);
                     Get<SkinTextBox>(wF_File, "skinTextBox_FileName").Text = "Race";
                     AnswerFileDialog(Get<FileDialog>(wF_File, "openFileDialogSearch"), sLnk);
                     Get<SkinButton>(wF_File, "skinButton_Search").PerformClick();
@@ -576,6 +595,7 @@ namespace DraraNo.Tests
                 // Slot 3 takes a brighter copy of the export; Cancel gives the slot its name and file back.
                 CTApp_AZ2Profile cImport = null;
                 CStorageLib.XMLConfig.CXMLConfigManage.LoadXMLConfig(ref cImport, sImport);
+                Assert.Equal(3, cImport.device.parameterNvr[0].set.tlight.fnGet_brightness());
                 cImport.device.parameterNvr[0].set.tlight.fnSet_brightness(4);
                 CStorageLib.XMLConfig.CXMLConfigManage.SaveXMLConfig(cImport, sImport);
                 SelectProfile(2);
@@ -595,6 +615,7 @@ namespace DraraNo.Tests
             finally
             {
                 acProfile[1].sExEFileName = null;
+                acProfile[1].device.parameterNvr[0].set.tlight.fnSet_brightness(2);
                 cProfileDefSetting.Rename(1, "Profile2");
                 SelectProfile(0);
                 Directory.Delete(sDir, true);

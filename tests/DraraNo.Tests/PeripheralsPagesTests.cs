@@ -339,13 +339,19 @@ namespace DraraNo.Tests
                 Assert.True(mode.get_bool_direction());
                 Assert.Equal(new[] { 1, 2, 7 }, new int[] { mode.brightness, mode.speed, mode.playTime });
 
+                // The colour panel's colour goes to the keyboard.
+                SkinColorSelectPanel skinColorSelectPanel = K<SkinColorSelectPanel>("skinColorSelectPanelLightFx");
+                typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Click(skinColorSelectPanel);
+                Assert.Equal(new byte[] { 255, 0, 0 }, KMBConfig(iFile).mode[8].colorTab);
+
                 // Black: the colour cycles, the bars are hidden.
                 Click(K<SkinButton>("skinbutton_black"));
                 Assert.True(KMBConfig(iFile).mode[8].get_bool_colorMode());
 
                 Reload(keyBoard);
                 Assert.Equal(K<List<string>>("listEffectValue")[8], skinComboBoxEffect.Text);
-                Assert.Equal(new[] { iRed, 1, 0, 7 }, new[] { skinProgressBarR.Value, skinProgressBarBrightness.Value, skinProgressBarSpeed.Value, (int)numericUpDownStopTime.Value });
+                Assert.Equal(new[] { 255, 1, 0, 7 }, new[] { skinProgressBarR.Value, skinProgressBarBrightness.Value, skinProgressBarSpeed.Value, (int)numericUpDownStopTime.Value });
                 Assert.False(K<Panel>("panel_Bar").Visible);
             }
             finally
@@ -463,11 +469,24 @@ namespace DraraNo.Tests
         [Fact]
         public void KeyBoardFileDialogImportsAProfileAndResetRestoresTheDefaults()
         {
+            // Profile 2 holds a hot key on D until the reset.
+            ShowPage(keyBoard);
+            SelectProfile(keyBoard, 1);
+            WhenShown<WF_HotKey>(wF_HotKey =>
+            {
+                Click(Get<CheckBox>(wF_HotKey, "checkBoxHotKey__Ctrl"));
+                typeof(Control).GetMethod("OnKeyDown", ALL).Invoke(Get<TextBox>(wF_HotKey, "textBoxHotKey__SingleKey"), new object[] { new KeyEventArgs(Keys.F5) });
+                Get<SkinButton>(wF_HotKey, "skinButton_OK").PerformClick();
+            });
+            ClickKey("D", "toolStripMenuItem_NewForm");
             FileDialogImportsAProfileAndResetRestoresTheDefaults(keyBoard, CTApp_KMBSetting.getInstance(),
                 (iIndex, bMark) => KMBProfile(iIndex).device.parameterNvr.set.config.effect = (byte)(bMark ? 5 : 0),
                 iIndex => KMBProfile(iIndex).device.parameterNvr.set.config.effect == 5,
                 () => KMBConfig(2).effect == 5);
             Assert.Equal(0, KMBConfig(2).effect);
+            // The default profiles' empty keys reach the keyboard empty.
+            int iKeyD = (int)Key("D").eLedRgb_apLedIdxTable;
+            Assert.All(new[] { 1, 2, 4 }, i => Assert.DoesNotContain(ReadKMB<CDeviceKMB.TMain_ProfileItem>((i + 1) * 0x10000 + 0x2000 + iKeyD * 0x100).item.data, u => u != 0));
         }
 
         [Fact]
@@ -594,7 +613,8 @@ namespace DraraNo.Tests
                 CDeviceKMB.TEeprom_ConfigItem config = KMBConfig(iKMB);
                 Assert.Equal(7, config.effect);
                 Assert.Equal(new byte[] { 0, 0, 255 }, config.mode[7].colorTab);
-                Assert.Equal(new[] { 1, 0 }, new int[] { config.mode[7].brightness, config.mode[7].speed });
+                // The slowest speed: the keyboard keeps it inverted, as 2.
+                Assert.Equal(new[] { 1, 2 }, new int[] { config.mode[7].brightness, config.mode[7].speed });
                 CDeviceOA6.TMain_ParameterSet set = PadLive();
                 Assert.Equal(new byte[] { 2, 0, 0, 255, 1, 1 }, new[] { set.tlight.mode }.Concat(set.tlight.rgb).Concat(new[] { set.brightness, set.speed }));
                 Click(S<SkinRadioButton>("skinRadioButtonLightEffect_Random"));

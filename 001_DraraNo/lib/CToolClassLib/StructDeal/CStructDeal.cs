@@ -17,6 +17,8 @@ namespace CToolClassLib.StructDeal
             IntPtr structPtr = Marshal.AllocHGlobal(iSize);
             try
             {
+                // The memory is cleared first, so fields the struct leaves unwritten give zeros.
+                Marshal.Copy(abBytes, 0, structPtr, iSize);
                 Marshal.StructureToPtr(structObj, structPtr, false);
                 Marshal.Copy(structPtr, abBytes, 0, iSize);
             }

@@ -148,7 +148,7 @@ namespace DraraNo.BrateNex.App
             {
                 try
                 {
-                    cProfileDefSetting.cAppFile.ProfileSaveXML(iCurFileIndex, saveFileDialog_Export.FileName);
+                    cProfileDefSetting.cAppFile.ProfileSaveXML(iCurFileIndex, cProfileDefSetting.getPathByFileIndex(iCurFileIndex));
                     CDirectoryDealLib.CDirDeal.copyOneFile(cProfileDefSetting.getPathByName(cProfileDefSetting.lsFileName[iCurFileIndex]), saveFileDialog_Export.FileName);
                 }
                 catch (Exception ex)

@@ -1022,10 +1022,15 @@ namespace DraraNo.BrateNex.Dev
                         WriteUSBHID(USB_VENDOR_CMD_UPDATE_END, USB_REP_ID, 0, 0, null);
 
 
-                        // The device copies are taken from the host profile, not read back. The
-                        // next compare therefore treats what was sent as the device state.
+                        // The device copies of the groups written are taken from the host profile,
+                        // not read back. The next compare therefore treats what was sent as the
+                        // device state.
                         for (int i = 0; i < 3; i++)
                         {
+                            if (j != 3 && i != j)
+                            {
+                                continue;
+                            }
                             parameterNvrDevice[i] = (TMain_ParameterNvr)CClassCopy.DeepCopyWithXmlSerializer(DraraNo.BrateNex.Main.MouseAZ2.File.CTApp_AZ2Setting.getInstance().CTApp_AZ2Profile[(int)ProfileCount].device.parameterNvr[i]);
                             parameterDevice[i] = (TMain_Parameter)CClassCopy.DeepCopyWithXmlSerializer(DraraNo.BrateNex.Main.MouseAZ2.File.CTApp_AZ2Setting.getInstance().CTApp_AZ2Profile[(int)ProfileCount].device.parameter[i]);
                         }

@@ -428,7 +428,7 @@ namespace DraraNo.BrateNex.Main
                     // before.
                     cTApp_Profile.device.parameterNvr.set.config.set_bool_blOn(true);
                     cTApp_Profile.device.parameterNvr.set.config.mode[cTApp_Profile.device.parameterNvr.set.config.effect].brightness = CTApp_SyncfileSetting.getInstance().CTAPP_SyncDevFile[CTApp_SyncfileSetting.getInstance().iCurFileIndex].brightness;
-                    cTApp_Profile.device.parameterNvr.set.config.mode[cTApp_Profile.device.parameterNvr.set.config.effect].speed = CTApp_SyncfileSetting.getInstance().CTAPP_SyncDevFile[CTApp_SyncfileSetting.getInstance().iCurFileIndex].speed;
+                    cTApp_Profile.device.parameterNvr.set.config.mode[cTApp_Profile.device.parameterNvr.set.config.effect].set_speed(CTApp_SyncfileSetting.getInstance().CTAPP_SyncDevFile[CTApp_SyncfileSetting.getInstance().iCurFileIndex].speed);
                     // The colour table is deep-copied so the profile and the sync file never share
                     // one array; later edits to either leave the other unchanged.
                     cTApp_Profile.device.parameterNvr.set.config.mode[cTApp_Profile.device.parameterNvr.set.config.effect].colorTab = CClassCopy.DeepCopyWithXmlSerializer<byte[]>(CTApp_SyncfileSetting.getInstance().CTAPP_SyncDevFile[CTApp_SyncfileSetting.getInstance().iCurFileIndex].rgb);

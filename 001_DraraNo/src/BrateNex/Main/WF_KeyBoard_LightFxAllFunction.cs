@@ -524,8 +524,8 @@ namespace DraraNo.BrateNex.Main
         {
             panel_BarEnable(true, false, true);
 
-            // Only channels whose text differs from the picker are updated. The stored colour is
-            // not written here.
+            // Only channels whose text differs from the picker are updated. ChangeRGB then
+            // stores the colour and sends it to the keyboard.
             if (skinTextBox_R.SkinTxt.Text != skinColorSelectPanelLightFx.SelectedColor.R.ToString())
             {
                 skinProgressBar_R.Value = Convert.ToInt32(skinColorSelectPanelLightFx.SelectedColor.R);
@@ -543,6 +543,7 @@ namespace DraraNo.BrateNex.Main
                 skinProgressBar_B.Value = Convert.ToInt32(skinColorSelectPanelLightFx.SelectedColor.B);
                 skinTextBox_B.SkinTxt.Text = skinColorSelectPanelLightFx.SelectedColor.B.ToString();
             }
+            ChangeRGB(skinColorSelectPanelLightFx.SelectedColor.R, skinColorSelectPanelLightFx.SelectedColor.G, skinColorSelectPanelLightFx.SelectedColor.B);
         }
         #endregion
 

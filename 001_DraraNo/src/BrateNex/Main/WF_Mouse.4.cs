@@ -203,9 +203,9 @@ namespace DraraNo.BrateNex.Main
             //更新界面
             this.BeginInvoke(new Action(() =>
             {
-                skinProgressBarSensitivity_DoubleClick.Value =
+                skinProgressBarSensitivity_DoubleClick.Value = 900 -
                     this.cTApp_AZ2Profile.pcAp[
-                        this.cTApp_AZ2Profile.device.golbal.bParamterGroupIdx].mouseDbClickTime - 200;
+                        this.cTApp_AZ2Profile.device.golbal.bParamterGroupIdx].mouseDbClickTime;
             }));
         }
 
@@ -233,7 +233,7 @@ namespace DraraNo.BrateNex.Main
 
             // This guard skips the profile write and the system call when the cursor position maps
             // to the value already stored, such as repeated events at the same spot.
-            if ((skinProgressBar.Value + 200).Equals(
+            if ((900 - skinProgressBar.Value).Equals(
                     this.cTApp_AZ2Profile.pcAp[
                         this.cTApp_AZ2Profile.device.golbal.bParamterGroupIdx].mouseDbClickTime))
             {
@@ -242,7 +242,7 @@ namespace DraraNo.BrateNex.Main
 
             //配置文件
             this.cTApp_AZ2Profile.pcAp[
-                    this.cTApp_AZ2Profile.device.golbal.bParamterGroupIdx].mouseDbClickTime = skinProgressBar.Value + 200;
+                    this.cTApp_AZ2Profile.device.golbal.bParamterGroupIdx].mouseDbClickTime = 900 - skinProgressBar.Value;
 
             //修改系统
             SkinTrackBarSensitivity_DoubleClickIni(skinProgressBar, true);

@@ -130,8 +130,7 @@ namespace DraraNo.BrateNex.Main // 定义命名空间
         private void skinColorSelectPanelLightFx_SelectedColorChanged(object sender, EventArgs e)
         {
             // Compares the text with the panel's channel as strings, so only a channel that
-            // differs is rewritten. This handler updates the controls only. It never writes the
-            // profile or sends to the mouse.
+            // differs is rewritten. ChangeRGB then stores the colour and sends it to the mouse.
             if (this.skinTextBox_R.SkinTxt.Text != skinColorSelectPanelLightEffect.SelectedColor.R.ToString())
             {
                 this.skinProgressBar_R.Value = Convert.ToInt32(skinColorSelectPanelLightEffect.SelectedColor.R);
@@ -147,6 +146,7 @@ namespace DraraNo.BrateNex.Main // 定义命名空间
                 this.skinProgressBar_B.Value = Convert.ToInt32(skinColorSelectPanelLightEffect.SelectedColor.B);
                 this.skinTextBox_B.SkinTxt.Text = skinColorSelectPanelLightEffect.SelectedColor.B.ToString();
             }
+            ChangeRGB(skinColorSelectPanelLightEffect.SelectedColor.R, skinColorSelectPanelLightEffect.SelectedColor.G, skinColorSelectPanelLightEffect.SelectedColor.B);
         }
 
         /// <summary>
