@@ -90,10 +90,18 @@ namespace DraraNo.Tests
             return ReadKMB<CDeviceKMB.TMain_ParameterNvr>((iIndex + 1) * 0x10000).set.config;
         }
 
-        private static string KMBKey(int iIndex, string sKey)
+        /// <summary>
+        /// Key sKey of profile iIndex as the keyboard holds it.
+        /// </summary>
+        private static CMainDefine.TMain_ParameterItem KMBKeyItem(int iIndex, string sKey)
         {
             int iButton = (int)Key(sKey).eLedRgb_apLedIdxTable;
-            return CStructDeal.serializeObjToStr(ReadKMB<CDeviceKMB.TMain_ProfileItem>((iIndex + 1) * 0x10000 + 0x2000 + iButton * 0x100).item);
+            return ReadKMB<CDeviceKMB.TMain_ProfileItem>((iIndex + 1) * 0x10000 + 0x2000 + iButton * 0x100).item;
+        }
+
+        private static string KMBKey(int iIndex, string sKey)
+        {
+            return CStructDeal.serializeObjToStr(KMBKeyItem(iIndex, sKey));
         }
 
         private static CRectangle Key(string sKey)
@@ -149,6 +157,20 @@ namespace DraraNo.Tests
             K<ContextMenuStrip>("skinContextMenuStripKeyBoardDown").Close();
             K<ToolStripItem>(sItem).PerformClick();
             GMenuHarness.Pump(300);
+        }
+
+        /// <summary>
+        /// Gives key sKey the hot key Ctrl+F5 through the hot-key dialog.
+        /// </summary>
+        private void AssignCtrlF5(string sKey)
+        {
+            WhenShown<WF_HotKey>(wF_HotKey =>
+            {
+                Click(Get<CheckBox>(wF_HotKey, "checkBoxHotKey__Ctrl"));
+                typeof(Control).GetMethod("OnKeyDown", ALL).Invoke(Get<TextBox>(wF_HotKey, "textBoxHotKey__SingleKey"), new object[] { new KeyEventArgs(Keys.F5) });
+                Get<SkinButton>(wF_HotKey, "skinButton_OK").PerformClick();
+            });
+            ClickKey(sKey, "toolStripMenuItem_NewForm");
         }
 
         /// <summary>
@@ -212,13 +234,7 @@ namespace DraraNo.Tests
                 Assert.Equal(CStructDeal.serializeObjToStr(CButtonTable.getcButtonTable().ButtonTable_msBtnR), KMBKey(iFile, "A"));
                 Assert.Equal("Right Button", HoverKey("A"));
 
-                WhenShown<WF_HotKey>(wF_HotKey =>
-                {
-                    Click(Get<CheckBox>(wF_HotKey, "checkBoxHotKey__Ctrl"));
-                    typeof(Control).GetMethod("OnKeyDown", ALL).Invoke(Get<TextBox>(wF_HotKey, "textBoxHotKey__SingleKey"), new object[] { new KeyEventArgs(Keys.F5) });
-                    Get<SkinButton>(wF_HotKey, "skinButton_OK").PerformClick();
-                });
-                ClickKey("B", "toolStripMenuItem_NewForm");
+                AssignCtrlF5("B");
                 Assert.Equal("Ctrl+F5", HoverKey("B"));
 
                 // A macro recorded in the manager: C down and up.
@@ -472,21 +488,14 @@ namespace DraraNo.Tests
             // Profile 2 holds a hot key on D until the reset.
             ShowPage(keyBoard);
             SelectProfile(keyBoard, 1);
-            WhenShown<WF_HotKey>(wF_HotKey =>
-            {
-                Click(Get<CheckBox>(wF_HotKey, "checkBoxHotKey__Ctrl"));
-                typeof(Control).GetMethod("OnKeyDown", ALL).Invoke(Get<TextBox>(wF_HotKey, "textBoxHotKey__SingleKey"), new object[] { new KeyEventArgs(Keys.F5) });
-                Get<SkinButton>(wF_HotKey, "skinButton_OK").PerformClick();
-            });
-            ClickKey("D", "toolStripMenuItem_NewForm");
+            AssignCtrlF5("D");
             FileDialogImportsAProfileAndResetRestoresTheDefaults(keyBoard, CTApp_KMBSetting.getInstance(),
                 (iIndex, bMark) => KMBProfile(iIndex).device.parameterNvr.set.config.effect = (byte)(bMark ? 5 : 0),
                 iIndex => KMBProfile(iIndex).device.parameterNvr.set.config.effect == 5,
                 () => KMBConfig(2).effect == 5);
             Assert.Equal(0, KMBConfig(2).effect);
             // The default profiles' empty keys reach the keyboard empty.
-            int iKeyD = (int)Key("D").eLedRgb_apLedIdxTable;
-            Assert.All(new[] { 1, 2, 4 }, i => Assert.DoesNotContain(ReadKMB<CDeviceKMB.TMain_ProfileItem>((i + 1) * 0x10000 + 0x2000 + iKeyD * 0x100).item.data, u => u != 0));
+            Assert.All(new[] { 1, 2, 4 }, i => Assert.DoesNotContain(KMBKeyItem(i, "D").data, u => u != 0));
         }
 
         [Fact]
