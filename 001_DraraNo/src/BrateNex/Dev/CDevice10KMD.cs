@@ -1124,10 +1124,15 @@ namespace DraraNo.BrateNex.Dev
             // nothing. The request is not queued.
             if (Monitor.TryEnter(objectLockUSBDevice))
             {
-                // Retries every 100 ms, with no limit, until the device accepts the update-start
-                // command. Every write below happens inside this start/end bracket.
+                // Retries every 100 ms while the keyboard is plugged in, until the device accepts the
+                // update-start command. Every write below happens inside this start/end bracket.
                 while (WriteUSBHID(USB_VENDOR_CMD_UPDATE_START, USB_REP_ID, USB_VENDOR_CMD_NONE) != true)//進入韌體更新模式
                 {
+                    if (G_HidDeviceObject == INVALID_HANDLE_VALUE)
+                    {
+                        Monitor.Exit(objectLockUSBDevice);
+                        return;
+                    }
                     Thread.Sleep(100);
                 }
 
@@ -1153,10 +1158,11 @@ namespace DraraNo.BrateNex.Dev
                             if (EraseSectorParameter(Addr + EEPROM_CONFIG_DATA_SADDR))
                             {
                                 byte[] parameterNvrDevice_Buff = CToolClassLib.StructDeal.CStructDeal.StructToBytes(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterNvr);
-                                WriteParameter((uint)(Addr + EEPROM_CONFIG_DATA_SADDR), (ushort)System.Runtime.InteropServices.Marshal.SizeOf(typeof(TMain_ParameterNvr)), parameterNvrDevice_Buff, true);
+                                if (WriteParameter((uint)(Addr + EEPROM_CONFIG_DATA_SADDR), (ushort)System.Runtime.InteropServices.Marshal.SizeOf(typeof(TMain_ParameterNvr)), parameterNvrDevice_Buff, true))
+                                {
+                                    parameterNvrDevice[iProfile] = CToolClassLib.ClassDeal.CClassCopy.DeepCopyWithXmlSerializer(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterNvr);//更新資料到上次的資料
+                                }
                             }
-
-                            parameterNvrDevice[iProfile] = CToolClassLib.ClassDeal.CClassCopy.DeepCopyWithXmlSerializer(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterNvr);//更新資料到上次的資料
                         }
 
                         // 2.parameterUserMode
@@ -1171,10 +1177,11 @@ namespace DraraNo.BrateNex.Dev
                             if (EraseSectorParameter(Addr + EEPROM_USER_MODE_DATA_SADDR))
                             {
                                 byte[] parameterUserModeDevice_Buff = CToolClassLib.StructDeal.CStructDeal.StructToBytes(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterUserMode);
-                                WriteParameter((uint)(Addr + EEPROM_USER_MODE_DATA_SADDR), (ushort)System.Runtime.InteropServices.Marshal.SizeOf(typeof(TMain_ParameterUserMode)), parameterUserModeDevice_Buff, true);
+                                if (WriteParameter((uint)(Addr + EEPROM_USER_MODE_DATA_SADDR), (ushort)System.Runtime.InteropServices.Marshal.SizeOf(typeof(TMain_ParameterUserMode)), parameterUserModeDevice_Buff, true))
+                                {
+                                    parameterUserModeDevice[iProfile] = CToolClassLib.ClassDeal.CClassCopy.DeepCopyWithXmlSerializer(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterUserMode);//更新資料到上次的資料
+                                }
                             }
-
-                            parameterUserModeDevice[iProfile] = CToolClassLib.ClassDeal.CClassCopy.DeepCopyWithXmlSerializer(CTApp_10KMDSetting.getInstance().CTApp_File[iProfile].device.parameterUserMode);//更新資料到上次的資料
                         }
 
                         // 3.parameter
