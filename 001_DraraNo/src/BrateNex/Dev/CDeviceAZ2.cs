@@ -790,15 +790,15 @@ namespace DraraNo.BrateNex.Dev
         public override void DeviceDataCheck()
         {
             bool bChangeTmp = true;
-            // Polls the completion flag up to 10 times at 500 ms, about 5 s in all. The checks
-            // below run whether or not the flag was set.
+            // Polls the completion flag up to 10 times at 500 ms, about 5 s in all. If the flag
+            // is still unset after the last poll, the checks below are skipped.
             for (int i = 0; !bFirstUpdateUI && (i != 10); i++)
             {
                 Thread.Sleep(500);
-                if (i == 10)
+                if (i == 9 && !bFirstUpdateUI)
                 {
                     LogManager.GetLogger(LOG_TAG).Error(@"5s 之后直接返回 鼠标数据异常");
-                    break;
+                    return;
                 }
             }
             // Golbal Param
