@@ -1014,15 +1014,15 @@ namespace DraraNo.BrateNex.Dev
 
             public byte withDelay()
             {
-                return (byte)((byte)bState | ((byte)(State_E.withDelay)));
+                return (byte)((byte)bState & ((byte)(State_E.withDelay)));
             }
             public byte fixedDelay()
             {
-                return (byte)((byte)bState | ((byte)(State_E.fixedDelay)));
+                return (byte)((byte)bState & ((byte)(State_E.fixedDelay)));
             }
             public byte recordAfter()
             {
-                return (byte)((byte)bState | ((byte)(State_E.recordAfter)));
+                return (byte)((byte)bState & ((byte)(State_E.recordAfter)));
             }
         }
         /// <summary>
