@@ -47,7 +47,7 @@ namespace DraraNo.BrateNex.Main.Macro
             Right = 2,
             Midle = 4,
             Back = 8,
-            Forward = 22,
+            Forward = 16,
         };
 
         /// <summary>
