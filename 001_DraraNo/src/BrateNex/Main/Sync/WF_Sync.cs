@@ -611,6 +611,7 @@ namespace DraraNo.BrateNex.Main.Sync
         {
             panel_BarEnable(true, false,true);
             // Each text box is compared with the palette, so unchanged channels are not rewritten.
+            // ChangeRGB then stores the colour and sends it.
             if (skinTextBox_R.SkinTxt.Text != skinColorSelectPanelLightFx.SelectedColor.R.ToString())
                 {
                 skinProgressBar_R.Value = Convert.ToInt32(skinColorSelectPanelLightFx.SelectedColor.R);
@@ -626,6 +627,7 @@ namespace DraraNo.BrateNex.Main.Sync
                 skinProgressBar_B.Value = Convert.ToInt32(skinColorSelectPanelLightFx.SelectedColor.B);
                 skinTextBox_B.SkinTxt.Text = skinColorSelectPanelLightFx.SelectedColor.B.ToString();
             }
+            ChangeRGB(skinColorSelectPanelLightFx.SelectedColor.R, skinColorSelectPanelLightFx.SelectedColor.G, skinColorSelectPanelLightFx.SelectedColor.B);
         }
         void SkinTrackBarColorUIIni()
         {
