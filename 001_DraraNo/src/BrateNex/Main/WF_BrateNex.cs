@@ -266,11 +266,14 @@ namespace DraraNo.BrateNex.Main
         {
             SaveBrateNexAllXMLFile();
 
-            // Closing is always cancelled and the window only hidden, so this handler never lets
-            // the form close. Data is saved on every close attempt.
-            e.Cancel = true;
+            // A close by the user is cancelled and the window only hidden. Other close reasons
+            // let the form close. Data is saved on every close attempt.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
 
-            Hide();
+                Hide();
+            }
         }
 
         /// <summary>
