@@ -102,9 +102,10 @@ namespace DraraNo
                 DateTime lastModified = response.LastModified;
                 long contentLength = response.ContentLength;
 
-                Stream responseStream = response.GetResponseStream();
+                using (Stream responseStream = response.GetResponseStream())
                 // FileMode.Create overwrites any existing file with the same name.
-                FileStream stream2 = new FileStream(strFile, FileMode.Create);
+                using (FileStream stream2 = new FileStream(strFile, FileMode.Create))
+                {
                 int count = 0;
                 // Reads in 0x400 = 1024 byte chunks. Read returns 0 only at end of stream, which
                 // ends the loop.
@@ -123,6 +124,7 @@ namespace DraraNo
                 }
                 stream2.Close();
                 responseStream.Close();
+                }
             }
             catch (Exception)
             {
