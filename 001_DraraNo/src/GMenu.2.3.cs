@@ -65,7 +65,7 @@ namespace DraraNo
         {
             if (!G_TPVDDCCI_VCPSupportFun_e.HasFlag(CGMenuUICmdVal.GMenuSupportFun_E.GMenuSupportFun_ECOMode))
             {
-                if (skinTabPageEcoMode.Visible)
+                if (skinTabPageEcoMode.Enabled)
                 {
                     skinTabPageEcoMode.BeginInvoke(new Action(() =>
                     {
@@ -76,7 +76,7 @@ namespace DraraNo
             }
             else
             {
-                if (!skinTabPageEcoMode.Visible)
+                if (!skinTabPageEcoMode.Enabled)
                 { 
                     skinTabPageEcoMode.BeginInvoke(new Action(() =>
                     {
