@@ -63,7 +63,7 @@ namespace DraraNo
         {
             if (!G_TPVDDCCI_VCPSupportFun_e.HasFlag(CGMenuUICmdVal.GMenuSupportFun_E.ECOModesSupport))
             {//支持功能项
-                if (skinTabPageEcoMode.Visible)
+                if (skinTabPageEcoMode.Enabled)
                 {
                     skinTabPageEcoMode.BeginInvoke(new Action(() =>
                     {
@@ -75,7 +75,7 @@ namespace DraraNo
             }
             else
             {
-                if (!skinTabPageEcoMode.Visible)
+                if (!skinTabPageEcoMode.Enabled)
                 {
                     skinTabPageEcoMode.BeginInvoke(new Action(() =>
                     {
