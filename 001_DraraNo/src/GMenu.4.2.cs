@@ -165,7 +165,8 @@ namespace DraraNo
                     return;
                 }
 
-                if (NoOperateTime >= CTimeConversion.iMinuteToMillisecond(CGMenuSetting.getInstance().CGMenuDataECOModeExtended.IdleTimer))
+                if ((CGMenuSetting.getInstance().CGMenuDataECOModeExtended.IdleTimer != 0) &&
+                    (NoOperateTime >= CTimeConversion.iMinuteToMillisecond(CGMenuSetting.getInstance().CGMenuDataECOModeExtended.IdleTimer)))
                 {
                     // 电源待机
                     DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.VCP_POWER_MODE, 2);
