@@ -279,14 +279,17 @@ namespace DraraNo
             }
         }
         /// <summary>
-        /// Closing only hides the window and the close is always cancelled, so the process stays
-        /// alive. Ending it has to go another way. Settings are saved on every hide.
+        /// A user close only hides the window and is cancelled, so the process stays
+        /// alive. Ending it has to go another way. Settings are saved on every close.
         /// </summary>
         private void GMenu_FormClosing(object sender, FormClosingEventArgs e)
         {
             CGMenuSetting.getInstance().GMenuSettingSaveXML();
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         /// <summary>
@@ -377,6 +380,7 @@ namespace DraraNo
                 // The index is updated before the async load so the worker reads the newly chosen
                 // display. The name and settings are committed only if AsyncHandle accepted the
                 // job.
+                int iPrevDisplayIDIndex = G_DisplayIDIndex;
                 G_DisplayIDIndex = G_aListDisplayName.IndexOf(this.skinComboBoxDisplayID.Text);
                 this.RescanEventBeforeTablePageChange();
                 if (AsyncHandle(skinButtonLoadEvent_ChgDisplayDevID, (SkinTabPage)this.skinTabControlParent.SelectedTab))
@@ -384,6 +388,10 @@ namespace DraraNo
                     G_CurDisplayName = this.skinComboBoxDisplayID.Text;
                     CGMenuSetting.getInstance().CGMenuData.DisplayName = G_CurDisplayName;
                     CGMenuSetting.getInstance().GMenuSettingSaveXML();
+                }
+                else
+                {
+                    G_DisplayIDIndex = iPrevDisplayIDIndex;
                 }
             }
         }
@@ -597,7 +605,14 @@ namespace DraraNo
             // raised, which the catch below logs.
             try
             {
-                (ar.AsyncState as Action).EndInvoke(ar);
+                try
+                {
+                    (ar.AsyncState as Action).EndInvoke(ar);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.GetLogger(LOG_TAG).Error(ex.ToString());
+                }
                 MethodInvoker methodInvoker = new MethodInvoker(
                     () =>
                     {
