@@ -113,7 +113,7 @@ namespace DraraNo
         }
         /// <summary>
         /// Syncs the red, green and blue sliders (VCP 16, 18, 1A). With true, the sliders are set
-        /// from the stored gains and the slider values are written to the monitor. With false, the
+        /// from the stored gains and the stored gains are written to the monitor. With false, the
         /// gains are read from the monitor, stored and shown. The labels are refreshed in both
         /// cases.
         /// </summary>
@@ -124,9 +124,9 @@ namespace DraraNo
                 skinTrackBarAdSetURGB__UserR.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserR, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserR);
                 skinTrackBarAdSetURGB__UserG.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserG, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserG);
                 skinTrackBarAdSetURGB__UserB.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserB, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserB);
-                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_16_DeviceRedVideoGainDrive, skinTrackBarAdSetURGB__UserR.Value);
-                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_18_DeviceGreenVideoGainDrive, skinTrackBarAdSetURGB__UserG.Value);
-                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_1A_DeviceBlueVideoGainDrive, skinTrackBarAdSetURGB__UserB.Value);
+                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_16_DeviceRedVideoGainDrive, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserR);
+                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_18_DeviceGreenVideoGainDrive, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserG);
+                DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.VCPOP_1A_DeviceBlueVideoGainDrive, GMenuSetting.CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserB);
             }
             else
             {
