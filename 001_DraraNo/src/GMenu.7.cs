@@ -523,7 +523,14 @@ namespace DraraNo
         {
             try
             {
-                ((Action)ar.AsyncState).EndInvoke(ar);
+                try
+                {
+                    ((Action)ar.AsyncState).EndInvoke(ar);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.GetLogger(LOG_TAG).Error(ex.ToString());
+                }
                 // Monitor ownership belongs to the thread that entered it. The callers shown enter
                 // on the UI thread, so Exit is marshalled back there before the bar is hidden.
                 MethodInvoker methodInvoker = new MethodInvoker(() =>
