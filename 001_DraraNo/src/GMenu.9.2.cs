@@ -93,6 +93,7 @@ namespace DraraNo
                 clientDownload.DownloadProgressChanged += new DownloadProgressChangedEventHandler(OnDownloadProgressChanged);
                 clientDownload.DownloadFileCompleted += new AsyncCompletedEventHandler(OnDownloadFileCompleted);
 
+                bPerDownloadFailed = false;
                 evtPerDonwload.Reset();
                 clientDownload.DownloadFileAsync(new Uri(uFileInfo.DownloadUrl),
                         System.IO.Path.Combine(CUpgradeExeConfig.sUpgradeExeCfgPath, uFileInfo.FileFullName), uFileInfo);
@@ -100,6 +101,11 @@ namespace DraraNo
 
                 clientDownload.Dispose();
                 clientDownload = null;
+
+                if (bPerDownloadFailed)
+                {
+                    break;
+                }
 
                 downloadFileList.Remove(uFileInfo);
             }
@@ -128,6 +134,8 @@ namespace DraraNo
             if (null != e.Error)
             {
                 LogManager.GetLogger(LOG_TAG).Error(e.Error);
+                bPerDownloadFailed = true;
+                evtPerDonwload.Set();
                 return;
             }
 
@@ -154,6 +162,7 @@ namespace DraraNo
                 if (counter == 0)
                 {
                     LogManager.GetLogger(LOG_TAG).Error("UnZip fail");
+                    bPerDownloadFailed = true;
 
                     break;
                 }
@@ -456,6 +465,8 @@ namespace DraraNo
         private static string sHaveDownloadPackageVersion = string.Empty;
         // 下载进度变化通知,计数
         private static int iProgressChangedConut = 0;
+        // 当前图档下载或解压是否失败
+        private static bool bPerDownloadFailed = false;
 
         public class hotKeyJson
         {
