@@ -374,7 +374,9 @@ namespace DraraNo
                         {
                             tableLayoutPanelDisplay__Source.Controls.Clear();
                             tableLayoutPanelDisplay__Source.Controls.AddRange(SourceList_DepandOnDrvMornitor.ToArray());
-                            foreach (Control control in tableLayoutPanelDisplay__Source.Controls)
+                            Control[] aSourceControls = new Control[tableLayoutPanelDisplay__Source.Controls.Count];
+                            tableLayoutPanelDisplay__Source.Controls.CopyTo(aSourceControls, 0);
+                            foreach (Control control in aSourceControls)
                             {
                                 if (control.GetType() == typeof(RadioButton))
                                 {
