@@ -115,9 +115,9 @@ namespace DraraNo
                 skinTrackBarAdSetURGB__UserR.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserR, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserR);
                 skinTrackBarAdSetURGB__UserG.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserG, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserG);
                 skinTrackBarAdSetURGB__UserB.BeginInvoke(delegateControlUpdateState, skinTrackBarAdSetURGB__UserB, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserB);
-                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eRedGain, skinTrackBarAdSetURGB__UserR.Value);
-                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eGreenGain, skinTrackBarAdSetURGB__UserG.Value);
-                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eBlueGain, skinTrackBarAdSetURGB__UserB.Value);
+                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eRedGain, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserR);
+                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eGreenGain, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserG);
+                CSDDCHelperAPILib.DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eBlueGain, CGMenuSetting.getInstance().CGMenuDataGModeAdSetting.UserB);
             }
             else
             {
