@@ -262,7 +262,7 @@ namespace DraraNo
 
         /// <summary>
         /// bLoadXML true shows the saved setting; false saves the checkbox state. In both cases the
-        /// timer then follows the checkbox.
+        /// timer then follows the checkbox while an app list is loaded.
         /// </summary>
         private void GameSyncEnableIni(bool bLoadXML)
         {
@@ -281,7 +281,7 @@ namespace DraraNo
 
             BeginInvoke(new Action(() =>
             {
-                timerGameSyncChgMode.Enabled = checkBoxGameSyncEnable.Checked;
+                timerGameSyncChgMode.Enabled = checkBoxGameSyncEnable.Checked && this.CGMenuGameSyncAppList_c != null;
             }));
         }
 
