@@ -429,12 +429,14 @@ namespace DraraNo.BrateNex.Dev
                                     if (EraseSectorParameter((UInt32)(eeprAddr + EEPROM_CONFIG_DATA_SADDR)))
                                     {
                                         byte[] src = CStructDeal.StructToBytes((object)CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterNvr);
-                                        WriteParameter((UInt32)(eeprAddr + EEPROM_CONFIG_DATA_SADDR), (UInt16)Marshal.SizeOf(typeof(TMain_ParameterNvr)), src, true);
+                                        // The cache takes the app values only after a write
+                                        // that succeeded, so a failed one is tried again on the
+                                        // next call.
+                                        if (WriteParameter((UInt32)(eeprAddr + EEPROM_CONFIG_DATA_SADDR), (UInt16)Marshal.SizeOf(typeof(TMain_ParameterNvr)), src, true))
+                                        {
+                                            parameterNvrDevice[profileIdx] = CClassCopy.DeepCopyWithXmlSerializer(CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterNvr);
+                                        }
                                     }
-                                    // The cache is updated to the app values whether or not the
-                                    // erase succeeded, so the same difference is not detected
-                                    // again on the next call.
-                                    parameterNvrDevice[profileIdx] = CClassCopy.DeepCopyWithXmlSerializer(CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterNvr);
                                 }
 
                                 parameterUserModeDevice[profileIdx].checksum = CalcChecksum(parameterUserModeDevice[profileIdx], (UInt16)(Marshal.SizeOf(typeof(TMain_ParameterUserMode)) - 2));
@@ -447,9 +449,11 @@ namespace DraraNo.BrateNex.Dev
                                     if (EraseSectorParameter((UInt32)(eeprAddr + EEPROM_USER_MODE_DATA_SADDR)))
                                     {
                                         byte[] src = CStructDeal.StructToBytes((object)CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterUserMode);
-                                        WriteParameter((UInt32)(eeprAddr + EEPROM_USER_MODE_DATA_SADDR), (UInt16)Marshal.SizeOf(typeof(TMain_ParameterUserMode)), src, true);
+                                        if (WriteParameter((UInt32)(eeprAddr + EEPROM_USER_MODE_DATA_SADDR), (UInt16)Marshal.SizeOf(typeof(TMain_ParameterUserMode)), src, true))
+                                        {
+                                            parameterUserModeDevice[profileIdx] = CClassCopy.DeepCopyWithXmlSerializer(CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterUserMode);
+                                        }
                                     }
-                                    parameterUserModeDevice[profileIdx] = CClassCopy.DeepCopyWithXmlSerializer(CTApp_KMBSetting.getInstance().CTApp_KMBFile[profileIdx].device.parameterUserMode);
                                 }
 
                                 {
