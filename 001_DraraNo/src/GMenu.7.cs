@@ -224,14 +224,17 @@ namespace DraraNo
         }
 
         /// <summary>
-        /// Closing only saves and hides the form. The close is cancelled, so the app stays alive in
-        /// the tray.
+        /// Closing saves. A close by the user only hides the form and is cancelled, so the app
+        /// stays alive in the tray; other close reasons let the form close.
         /// </summary>
         private void GMenu_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.exitAndSaveFile();
-            base.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                base.Hide();
+                e.Cancel = true;
+            }
         }
 
         private void GMenu_DoubleClick(object sender, EventArgs e)
@@ -311,16 +314,21 @@ namespace DraraNo
             // the enumerated list and differ from the current display.
             if (sender.GetType() == typeof(System.Windows.Forms.Button) && G_aListDisplayName.Contains(this.skinComboBoxDisplayID.Text) && !this.skinComboBoxDisplayID.Text.Equals(G_CurDisplayName))
             {
+                int iPrevDisplayIDIndex = G_DisplayIDIndex;
                 G_DisplayIDIndex = G_aListDisplayName.IndexOf(this.skinComboBoxDisplayID.Text);//DisplayName修改影响G_DisplayIDIndex
                 RescanEventBeforeTablePageChange();
                 // The new name is stored and saved only when the background load was actually
-                // started.
+                // started; otherwise the index goes back to the current display.
                 if (this.AsyncHandle(new MethodInvoker(this.skinButtonLoadEvent_ChgDisplayDevID), (SkinTabPage)this.skinTabControlParent.SelectedTab))
                 {
                     G_CurDisplayName = this.skinComboBoxDisplayID.Text;
                     CGMenuSetting.getInstance().CGMenuData.DisplayName = G_CurDisplayName;
                     CGMenuSetting.getInstance().GMenuSettingSaveXML();
 
+                }
+                else
+                {
+                    G_DisplayIDIndex = iPrevDisplayIDIndex;
                 }
             }
         }
