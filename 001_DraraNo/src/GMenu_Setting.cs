@@ -192,6 +192,8 @@ namespace DraraNo
         }
 
         private static int iProgressChangedConut = 0;
+        // 当前图档下载或解压是否失败
+        private static bool bPerDownloadFailed = false;
 
         private void ProcDownload()
         {
@@ -213,11 +215,16 @@ namespace DraraNo
                 clientDownload = new WebClient();
                 clientDownload.DownloadProgressChanged += OnDownloadProgressChanged;
                 clientDownload.DownloadFileCompleted += OnDownloadFileCompleted;
+                bPerDownloadFailed = false;
                 evtPerDonwload.Reset();
                 clientDownload.DownloadFileAsync(new Uri(fileitem.DownloadUrl), Path.Combine(CUpgradeExeConfig.sUpgradeExeCfgPath, fileitem.FileFullName), fileitem);
                 evtPerDonwload.WaitOne();
                 clientDownload.Dispose();
                 clientDownload = null;
+                if (bPerDownloadFailed)
+                {
+                    break;
+                }
                 downloadFileList.Remove(fileitem);
             }
 
@@ -241,6 +248,8 @@ namespace DraraNo
             if (e.Error != null)
             {
                 LogManager.GetLogger(LOG_TAG).Error(e.Error);
+                bPerDownloadFailed = true;
+                evtPerDonwload.Set();
                 return;
             }
 
@@ -266,6 +275,7 @@ namespace DraraNo
                     if (count == 0)
                     {
                         LogManager.GetLogger(LOG_TAG).Error("UnZip fail");
+                        bPerDownloadFailed = true;
                         break;
                     }
                 }
