@@ -658,7 +658,7 @@ namespace DraraNo
         {
             // When loading, the checkbox is set from the config. Otherwise the config is set from
             // the checkbox and saved. The timer update is posted after the checkbox update, so it
-            // reads the new state.
+            // reads the new state. The timer runs only while an app list is loaded.
             if(bLoadXML == true )
             {
                 this.BeginInvoke(new Action(() =>
@@ -673,7 +673,7 @@ namespace DraraNo
             }
             this.BeginInvoke(new Action(() =>
             {
-                this.timerGameSyncChgMode.Enabled = this.checkBoxGameSyncEnable.Checked;
+                this.timerGameSyncChgMode.Enabled = this.checkBoxGameSyncEnable.Checked && this.CGMenuGameSyncAppList_c != null;
             }));
         }
 
