@@ -53,25 +53,28 @@ namespace DraraNo
                 response = (HttpWebResponse)((HttpWebRequest)WebRequest.Create(strUrl)).GetResponse();
                 if (response == null)
                     return;
-                Stream st = response.GetResponseStream();
-                FileStream so = new FileStream(sSavePath, FileMode.Create);
-                byte[] by = new byte[1024];
-                // Copies in 1024-byte blocks until Read returns 0 at end of stream.
-                int osize = st.Read(by, 0, by.Length);
-                while (osize > 0)
+                using (Stream st = response.GetResponseStream())
+                using (FileStream so = new FileStream(sSavePath, FileMode.Create))
                 {
-                    // Runs on the calling UI thread, so the form keeps painting during the
-                    // download.
-                    Application.DoEvents();
-                    so.Write(by, 0, osize);
-                    osize = st.Read(by, 0, by.Length);
+                    byte[] by = new byte[1024];
+                    // Copies in 1024-byte blocks until Read returns 0 at end of stream.
+                    int osize = st.Read(by, 0, by.Length);
+                    while (osize > 0)
+                    {
+                        // Runs on the calling UI thread, so the form keeps painting during the
+                        // download.
+                        Application.DoEvents();
+                        so.Write(by, 0, osize);
+                        osize = st.Read(by, 0, by.Length);
+                    }
+                    so.Close();
+                    st.Close();
                 }
-                so.Close();
-                st.Close();
             }
             catch (Exception)
             {
-                // Any failure ends the download silently, and only the response is closed here.
+                // Any failure ends the download silently; the streams are closed by their using
+                // blocks, the response here.
                 if (response != null)
                     response.Close();
             }
