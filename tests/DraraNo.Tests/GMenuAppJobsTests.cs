@@ -284,6 +284,17 @@ namespace DraraNo.Tests
                 ClickGridCheckBox(row);
                 Assert.Empty(JsonConvert.DeserializeObject<CGMenuGameSyncAppList>(Saved().CGMenuConfig.GameSyncAppListJson).CGMenuGameSyncApp_c);
             }
+
+            // An unreadable app list leaves the ticked switch without its timer.
+            CGMenuSetting setting = Saved();
+            setting.CGMenuConfig.GameSyncAppListJson = string.Empty;
+            CXMLConfigManage.SaveXMLConfig(setting, CXMLConfigManage.sConfigFileName);
+            using (GMenuHarness gMenu = new GMenuHarness())
+            {
+                GMenuHarness.Pump(300);
+                Assert.True(gMenu.Get<CheckBox>("checkBoxGameSyncEnable").Checked);
+                Assert.False(gMenu.Get<System.Windows.Forms.Timer>("timerGameSyncChgMode").Enabled);
+            }
         }
 
         [Fact]
@@ -484,10 +495,11 @@ namespace DraraNo.Tests
             }
         }
 
-        [Fact]
-        public void ExitSavesTheSettingsAndEndsTheProgram()
+        /// <summary>
+        /// Starts GMenu as Program.Main runs it: on a thread of its own, in Application.Run.
+        /// </summary>
+        private static Thread RunGMenu(out GMenu gMenuStarted)
         {
-            // As Program.Main runs it: GMenu on a thread of its own, in Application.Run.
             GMenu gMenu = null;
             Thread thread = new Thread(() =>
             {
@@ -499,12 +511,25 @@ namespace DraraNo.Tests
             thread.Start();
             GMenuHarness.PumpUntil(() => gMenu != null && gMenu.IsHandleCreated, 15000);
             Thread.Sleep(3000);
+            gMenuStarted = gMenu;
+            return thread;
+        }
 
+        [Fact]
+        public void ExitSavesTheSettingsAndEndsTheProgram()
+        {
+            GMenu gMenu;
+            Thread thread = RunGMenu(out gMenu);
             CGMenuSetting.getInstance().CGMenuConfig.Opacity = 0.5;
             ToolStripMenuItem itemExit = (ToolStripMenuItem)typeof(GMenu).GetField("exitToolStripMenuItem", Any).GetValue(gMenu);
             gMenu.BeginInvoke(new Action(itemExit.PerformClick));
             Assert.True(thread.Join(10000));
             Assert.Equal(0.5, Saved().CGMenuConfig.Opacity);
+
+            // An exit that the session asks for (logoff, shutdown) isn't refused either.
+            thread = RunGMenu(out gMenu);
+            gMenu.BeginInvoke(new Action(() => Application.Exit()));
+            Assert.True(thread.Join(10000));
         }
     }
 }

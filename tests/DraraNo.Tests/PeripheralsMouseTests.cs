@@ -309,7 +309,8 @@ namespace DraraNo.Tests
             Assert.Equal("Double Click", skinComboBox.Text);
             Assert.Equal(Str(cButtonTable.ButtonTable_msBtnLDbClick), Str(DeviceButton(iGroup, 2)));
 
-            // A macro recorded with the fixed delay: A down and up, then the left mouse button.
+            // A macro recorded with the fixed delay: A down and up, the left mouse button, then ";"
+            // (keyboard usage 0x33) and the forward button (bit 0x10).
             int iRows = 0;
             WhenShown<WF_MacroManage>(wF_MacroManage =>
             {
@@ -322,15 +323,19 @@ namespace DraraNo.Tests
                 Control skinDataGridView = Get<Control>(wF_MacroManage, "skinDataGridView");
                 typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinDataGridView, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
                 typeof(Control).GetMethod("OnMouseUp", ALL).Invoke(skinDataGridView, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                typeof(Control).GetMethod("OnKeyDown", ALL).Invoke(wF_MacroManage, new object[] { new KeyEventArgs(Keys.OemSemicolon) });
+                typeof(Control).GetMethod("OnKeyUp", ALL).Invoke(wF_MacroManage, new object[] { new KeyEventArgs(Keys.OemSemicolon) });
+                typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinDataGridView, new object[] { new MouseEventArgs(MouseButtons.XButton2, 1, 5, 5, 0) });
+                typeof(Control).GetMethod("OnMouseUp", ALL).Invoke(skinDataGridView, new object[] { new MouseEventArgs(MouseButtons.XButton2, 1, 5, 5, 0) });
                 Click(Get<SkinCheckBox>(wF_MacroManage, "skinCheckBox_Begin"));
                 iRows = ((DataGridView)skinDataGridView).Rows.Count;
                 Get<SkinButton>(wF_MacroManage, "skinButton_OK").PerformClick();
             });
             skinComboBox = ClickButtonMenu(0, "toolStripMenuItem_MacroManage");
-            Assert.Equal(7, iRows);
+            Assert.Equal(15, iRows);
             CMainDefine.TMain_ParameterItem item = DeviceButton(iGroup, 0);
             Assert.Equal((byte)EButtonType.MacroFile, item.type);
-            Assert.Equal(new int[] { usage("A"), 0xC000 | 20, 0x4000 | usage("A"), 0xC000 | 20, 0x2001, 0xC000 | 20, 0x6001 }, item.data.Take(item.dataCnt).Select(u => (int)u));
+            Assert.Equal(new int[] { usage("A"), 0xC000 | 20, 0x4000 | usage("A"), 0xC000 | 20, 0x2001, 0xC000 | 20, 0x6001, 0xC000 | 20, 0x33, 0xC000 | 20, 0x4033, 0xC000 | 20, 0x2010, 0xC000 | 20, 0x6010 }, item.data.Take(item.dataCnt).Select(u => (int)u));
 
             WhenShown<WF_HotKey>(wF_HotKey =>
             {

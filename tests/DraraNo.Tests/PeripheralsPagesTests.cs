@@ -626,6 +626,12 @@ namespace DraraNo.Tests
                 Assert.Equal(new[] { 1, 2 }, new int[] { config.mode[7].brightness, config.mode[7].speed });
                 CDeviceOA6.TMain_ParameterSet set = PadLive();
                 Assert.Equal(new byte[] { 2, 0, 0, 255, 1, 1 }, new[] { set.tlight.mode }.Concat(set.tlight.rgb).Concat(new[] { set.brightness, set.speed }));
+                // The colour panel's colour goes to the devices.
+                SkinColorSelectPanel skinColorSelectPanel = S<SkinColorSelectPanel>("skinColorSelectPanelLightFx");
+                typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Click(skinColorSelectPanel);
+                Assert.Equal(new byte[] { 255, 0, 0 }, PadLive().tlight.rgb);
+                Assert.Equal(new byte[] { 255, 0, 0 }, KMBConfig(iKMB).mode[7].colorTab);
                 Click(S<SkinRadioButton>("skinRadioButtonLightEffect_Random"));
                 Assert.True(PadLive().tlight.fnGet_rgbMode());
                 Assert.True(KMBConfig(iKMB).mode[7].get_bool_colorMode());

@@ -166,6 +166,29 @@ namespace DraraNo.Tests
         }
 
         [Fact]
+        public void AFailedDownloadOrUnzipEndsTheDownloadWithoutTakingTheVersion()
+        {
+            // The server lists a package that it can't send, then one that isn't a zip.
+            string sPackage = Path.Combine(sDir, "packages", "DraraNo_V99.0.zip");
+            Directory.CreateDirectory(sPackage);
+            StartServer();
+            using (GMenuHarness gMenu = new GMenuHarness())
+            {
+                OpenUpgradePage(gMenu);
+                ClickUpgradeAndWait(gMenu);
+                WaitFor(() => !gMenu.Get<Thread>("threadProcDownload").IsAlive);
+                Assert.Empty(gMenu.Get<string>("sHaveDownloadPackageVersion"));
+
+                Directory.Delete(sPackage);
+                File.WriteAllText(sPackage, "no zip");
+                ClickUpgradeAndWait(gMenu);
+                WaitFor(() => !gMenu.Get<Thread>("threadProcDownload").IsAlive);
+                Assert.Empty(gMenu.Get<string>("sHaveDownloadPackageVersion"));
+                Assert.NotEqual("True", ConfigAppSettings.GetConfigValue(sUpgradeCfgFile, "upgradeFlag"));
+            }
+        }
+
+        [Fact]
         public void AutoUpgradeCheckBoxTurnsTheHourlyCheckOnAndOff()
         {
             StartServer();
