@@ -4,5 +4,5 @@ set -e
 cd "$(dirname "$0")"
 dotnet build DraraNo.sln
 export MONO_IOMAP=all
-cd 001_DraraNo/bin/Debug/net48
+cd DraraNo/bin/Debug/net48
 exec xvfb-run -a -s "-screen 0 1600x1000x24" mono DraraNo.exe "$@"

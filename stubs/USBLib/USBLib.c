@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native USBLib.dll that 002_USBCSharpLib calls through USBInvoke.
+ * Stand-in for the native USBLib.dll that USBCSharpLib calls through USBInvoke.
  * The real library talks to a USB device, which this machine lacks; this one answers
  * as a loopback: USBTest copies what was sent into the receive buffer.
  * Built by USBCSharpLib.csproj with the machine's C compiler into libUSBLib.so.
