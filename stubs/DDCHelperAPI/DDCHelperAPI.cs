@@ -54,8 +54,8 @@ namespace CSDDCHelperAPILib
         /// </summary>
         private static readonly Dictionary<CGMenuUICmdVal.GMenuSupportFun_E, byte> dicSupportFunCode = new Dictionary<CGMenuUICmdVal.GMenuSupportFun_E, byte>
         {
-            { CGMenuUICmdVal.GMenuSupportFun_E.ECO_FUN, 17 },                 // GMenu.2.3.cs:96
-            { CGMenuUICmdVal.GMenuSupportFun_E.LOWBLUERMODE_FUN, 89 },        // GMenu.15.cs:81
+            { CGMenuUICmdVal.GMenuSupportFun_E.ECO_FUN, 17 },                 // GMenu.EcoMode.Copy.cs:96
+            { CGMenuUICmdVal.GMenuSupportFun_E.LOWBLUERMODE_FUN, 89 },        // GMenu.ImportExportTrayUpgrade.cs:81
             { CGMenuUICmdVal.GMenuSupportFun_E._HDR, 82 },                    // GMenuWinForm.cs:242
             { CGMenuUICmdVal.GMenuSupportFun_E._USBCharging, 86 },            // GMenuWinForm.cs:176
             { CGMenuUICmdVal.GMenuSupportFun_E.HDR, (byte)CGMenuBRISALIOExtVCPCmd.eVCPOpCode_E.CGMenuName_HDR },
