@@ -5,7 +5,7 @@ namespace DraraNo
 {
     public partial class GMenu : CCSkinMain
     {
-        private void ea() { Opacity = SkinOpacity = CGMenuSetting.getInstance().CGMenuConfig.Opacity; }
+        private void OpacityIni() { Opacity = SkinOpacity = CGMenuSetting.getInstance().CGMenuConfig.Opacity; }
 
     }
 }

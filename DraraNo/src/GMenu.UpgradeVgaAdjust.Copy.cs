@@ -521,9 +521,9 @@ namespace DraraNo
             ZLastOne = 6,
         }
 
-        private void bs() { Opacity = SkinOpacity = (double)CGMenuSetting.getInstance().CGMenuConfig.Opacity; }
+        private void OpacityIni() { Opacity = SkinOpacity = CGMenuSetting.getInstance().CGMenuConfig.Opacity; }
 
-        private void cb() {
+        private void CancelDisplayOpacis() {
             Opacity = 1; SkinOpacity = 1;
 
             if (skinTrackBarDisplay__Transparence.Enabled)
@@ -533,8 +533,8 @@ namespace DraraNo
             }
         }
 
-        private void cc() {
-            Opacity = SkinOpacity = (double)CGMenuSetting.getInstance().CGMenuConfig.Opacity;
+        private void OpacisDeal() {
+            Opacity = SkinOpacity = CGMenuSetting.getInstance().CGMenuConfig.Opacity;
 
             if (!skinTrackBarDisplay__Transparence.Enabled)
             {

@@ -278,7 +278,7 @@ namespace DraraNo
             {
                 // Opacity returns to the user's transparency only on the change from open to
                 // closed.
-                this.BeginInvoke(new Action(ea));
+                this.BeginInvoke(new Action(OpacityIni));
             }
             G_bScreenOpenFlag = false;
         }
