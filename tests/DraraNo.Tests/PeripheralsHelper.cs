@@ -150,6 +150,15 @@ namespace DraraNo.Tests
         }
 
         /// <summary>
+        /// A click on the left edge of a colour panel, which picks red.
+        /// </summary>
+        public static void ClickColourPanelRed(Control skinColorSelectPanel)
+        {
+            typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Click(skinColorSelectPanel);
+        }
+
+        /// <summary>
         /// A click on a bar iX pixels from its left: the page reads the value off the cursor. The
         /// window is moved for the click when the point lies beyond the (small) test display.
         /// </summary>

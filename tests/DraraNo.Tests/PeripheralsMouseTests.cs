@@ -519,8 +519,7 @@ namespace DraraNo.Tests
             Assert.Equal(3, set.tlight.fnGet_speed());
 
             // The colour panel's colour goes to the bars and to the mouse.
-            typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
-            Click(skinColorSelectPanel);
+            ClickColourPanelRed(skinColorSelectPanel);
             Assert.Equal(new[] { 255, 0, 0 }, new[] { skinProgressBarR.Value, M<SkinProgressBar>("skinProgressBar_G").Value, M<SkinProgressBar>("skinProgressBar_B").Value });
             Assert.Equal(new byte[] { (byte)iRed, 0, 255, 255, 0, 0 }, DeviceSet(iGroup).tlight2.rgb);
 

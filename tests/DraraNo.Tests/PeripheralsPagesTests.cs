@@ -356,9 +356,7 @@ namespace DraraNo.Tests
                 Assert.Equal(new[] { 1, 2, 7 }, new int[] { mode.brightness, mode.speed, mode.playTime });
 
                 // The colour panel's colour goes to the keyboard.
-                SkinColorSelectPanel skinColorSelectPanel = K<SkinColorSelectPanel>("skinColorSelectPanelLightFx");
-                typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
-                Click(skinColorSelectPanel);
+                ClickColourPanelRed(K<SkinColorSelectPanel>("skinColorSelectPanelLightFx"));
                 Assert.Equal(new byte[] { 255, 0, 0 }, KMBConfig(iFile).mode[8].colorTab);
 
                 // Black: the colour cycles, the bars are hidden.
@@ -627,9 +625,7 @@ namespace DraraNo.Tests
                 CDeviceOA6.TMain_ParameterSet set = PadLive();
                 Assert.Equal(new byte[] { 2, 0, 0, 255, 1, 1 }, new[] { set.tlight.mode }.Concat(set.tlight.rgb).Concat(new[] { set.brightness, set.speed }));
                 // The colour panel's colour goes to the devices.
-                SkinColorSelectPanel skinColorSelectPanel = S<SkinColorSelectPanel>("skinColorSelectPanelLightFx");
-                typeof(Control).GetMethod("OnMouseDown", ALL).Invoke(skinColorSelectPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
-                Click(skinColorSelectPanel);
+                ClickColourPanelRed(S<SkinColorSelectPanel>("skinColorSelectPanelLightFx"));
                 Assert.Equal(new byte[] { 255, 0, 0 }, PadLive().tlight.rgb);
                 Assert.Equal(new byte[] { 255, 0, 0 }, KMBConfig(iKMB).mode[7].colorTab);
                 Click(S<SkinRadioButton>("skinRadioButtonLightEffect_Random"));
