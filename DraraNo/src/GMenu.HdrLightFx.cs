@@ -182,7 +182,7 @@ namespace DraraNo
                 int iGetHDRMode = CGMenuSetting.getInstance().CGMenuDataDisplay.iHDRMode;
                 if (!bSendCommand)
                 {
-                    CGMenuSetting.getInstance().CGMenuDataDisplay.iHDRMode = DDCHelperAPI.getBRISALIOExternDDCCIValue_CS(G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CGMenuStdVCPCmd.eVCPOpCode_E.CGMenuName_BRISALIOExternDDCCIValueCmd, (CGMenuStdVCPCmd.eVCPOpCode_E)CGMenuStdVCPCmd.eVCPOpCode_E.CGMenuName_BRISALIOExternDDCCIValueCmdOpcode, (byte)CGMenuBRISALIOExtVCPCmd.eVCPOpCode_E.CGMenuName_HDR, ref iHDRMaxValue);
+                    iGetHDRMode = CGMenuSetting.getInstance().CGMenuDataDisplay.iHDRMode = DDCHelperAPI.getBRISALIOExternDDCCIValue_CS(G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CGMenuStdVCPCmd.eVCPOpCode_E.CGMenuName_BRISALIOExternDDCCIValueCmd, (CGMenuStdVCPCmd.eVCPOpCode_E)CGMenuStdVCPCmd.eVCPOpCode_E.CGMenuName_BRISALIOExternDDCCIValueCmdOpcode, (byte)CGMenuBRISALIOExtVCPCmd.eVCPOpCode_E.CGMenuName_HDR, ref iHDRMaxValue);
                     foreach (Control uiControl in skinTabPageHDR.Controls)
                     {
                         if (uiControl.GetType() == typeof(TableLayoutPanel))

@@ -534,6 +534,13 @@ namespace DraraNo.Tests
             Click("radioButtonHDRMode__Off");
             Assert.Equal(0, Vendor(0x55));
             Assert.Equal(0, Setting.CGMenuDataDisplay.iHDRMode);
+            // A mode set on the monitor itself is shown when the monitor is read again.
+            DDCHelperAPI.setBRISALIOExternDDCCIValue_CS(0, Std.VCP_BRISALIO, Std.VCP_BRISALIO_ExtCmd, 0x55, 2);
+            Click("rescanToolStripMenuItem");
+            Assert.True(C<RadioButton>("radioButtonHDRMode__Movie").Checked);
+            Assert.Equal(2, Setting.CGMenuDataDisplay.iHDRMode);
+            Click("buttonDisplay_HDR");
+            Click("radioButtonHDRMode__Off");
             Click("buttonHDRBack");
             Assert.Same(C<SkinTabPage>("skinTabPageMain"), C<SkinTabControl>("skinTabControlParent").SelectedTab);
         }
