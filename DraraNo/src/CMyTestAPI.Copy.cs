@@ -134,7 +134,7 @@ namespace DraraNo
                 {
                     response.Close();
                 }
-
+                throw;
             }
 
         }

@@ -73,10 +73,11 @@ namespace DraraNo
             }
             catch (Exception)
             {
-                // Any failure ends the download silently; the streams are closed by their using
-                // blocks, the response here.
+                // A failure goes on to the caller; the streams are closed by their using blocks,
+                // the response here.
                 if (response != null)
                     response.Close();
+                throw;
             }
         }
     }
