@@ -109,6 +109,11 @@ namespace DraraNo
                             //Upgrade Check App(Need App Download)
                             if (StringDeal.CompareVersion(sNewVersionName, Application.ProductVersion))
                             {
+                                // A download still running keeps its package and its thread.
+                                if (threadProcDownload != null && threadProcDownload.IsAlive)
+                                {
+                                    return;
+                                }
                                 //2019.01.05 Download Last Deal
                                 CDirDeal.DeleteFileInForderPathByName(CUpgradeExeConfig.sUpgradeExeCfgPath, Application.ProductName, ".zip");
 
@@ -238,6 +243,9 @@ namespace DraraNo
             else
             {
                 LogManager.GetLogger(LOG_TAG).Info("Fail");
+                // The next check starts again from an empty list and totals.
+                downloadFileList.Clear();
+                G_lTotalSize = nDownloadedTotal = 0;
             }
 
             evtDownload.Set();

@@ -63,23 +63,32 @@ namespace DraraNo.Tests
         }
 
         /// <summary>
-        /// A package of the given version holding one file, UpgradeTest.txt, with the version in it.
+        /// A package of the given version holding one file, UpgradeTest.txt, with the version in it,
+        /// and iPadding bytes that don't pack in another.
         /// </summary>
-        private void AddPackage(string sVersion)
+        private void AddPackage(string sVersion, int iPadding = 0)
         {
             using (ZipArchive zip = ZipFile.Open(Path.Combine(sDir, "packages", "DraraNo_V" + sVersion + ".zip"), ZipArchiveMode.Create))
-            using (StreamWriter writer = new StreamWriter(zip.CreateEntry("UpgradeTest.txt").Open()))
             {
-                writer.Write(sVersion);
+                using (StreamWriter writer = new StreamWriter(zip.CreateEntry("UpgradeTest.txt").Open()))
+                {
+                    writer.Write(sVersion);
+                }
+                byte[] abPadding = new byte[iPadding];
+                new Random(1).NextBytes(abPadding);
+                using (Stream stream = zip.CreateEntry("Padding.bin", CompressionLevel.NoCompression).Open())
+                {
+                    stream.Write(abPadding, 0, iPadding);
+                }
             }
         }
 
         /// <summary>
         /// Starts the server and stores its address as the program's upgradeUrl setting.
         /// </summary>
-        private void StartServer()
+        private void StartServer(int iBytesPerSecond = 0)
         {
-            ProcessStartInfo startInfo = new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" 0", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "upgrade_server.py"), Path.Combine(sDir, "packages")));
+            ProcessStartInfo startInfo = new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" 0 {2}", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "upgrade_server.py"), Path.Combine(sDir, "packages"), iBytesPerSecond));
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;
             startInfo.RedirectStandardError = true;
@@ -166,7 +175,7 @@ namespace DraraNo.Tests
         }
 
         [Fact]
-        public void AFailedDownloadOrUnzipEndsTheDownloadWithoutTakingTheVersion()
+        public void AFailedDownloadOrUnzipEndsTheDownloadWithoutTakingTheVersionAndALaterCheckStartsAfresh()
         {
             // The server lists a package that it can't send, then one that isn't a zip.
             string sPackage = Path.Combine(sDir, "packages", "DraraNo_V99.0.zip");
@@ -185,6 +194,32 @@ namespace DraraNo.Tests
                 WaitFor(() => !gMenu.Get<Thread>("threadProcDownload").IsAlive);
                 Assert.Empty(gMenu.Get<string>("sHaveDownloadPackageVersion"));
                 Assert.NotEqual("True", ConfigAppSettings.GetConfigValue(sUpgradeCfgFile, "upgradeFlag"));
+
+                // Once the package can be had, the next check downloads it once, and the bar ends
+                // full.
+                File.Delete(sPackage);
+                AddPackage("99.0");
+                ClickUpgradeAndWait(gMenu);
+                WaitFor(() => !gMenu.Get<Thread>("threadProcDownload").IsAlive);
+                Assert.Equal("99.0", gMenu.Get<string>("sHaveDownloadPackageVersion"));
+                Assert.Equal(100, gMenu.Get<ProgressBar>("progressBarTotal").Value);
+            }
+        }
+
+        [Fact]
+        public void ACheckWhileThePackageDownloadsLeavesThatDownloadToFinish()
+        {
+            AddPackage("99.0", 40000);
+            StartServer(10000);
+            using (GMenuHarness gMenu = new GMenuHarness())
+            {
+                OpenUpgradePage(gMenu);
+                ClickUpgradeAndWait(gMenu);
+                Assert.True(gMenu.Get<Thread>("threadProcDownload").IsAlive);
+                ClickUpgradeAndWait(gMenu);
+                WaitFor(() => !gMenu.Get<Thread>("threadProcDownload").IsAlive);
+                Assert.Equal("99.0", gMenu.Get<string>("sHaveDownloadPackageVersion"));
+                Assert.Equal("99.0", File.ReadAllText(Path.Combine(CUpgradeExeConfig.sUpgradeExeZipPath, "UpgradeTest.txt")));
             }
         }
 
