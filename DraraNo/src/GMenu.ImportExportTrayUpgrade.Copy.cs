@@ -829,6 +829,11 @@ namespace DraraNo
                             //Upgrade Check App(Need App Download)
                             if (StringDeal.CompareVersion(sNewVersionName, Application.ProductVersion))
                             {
+                                // A download still running keeps its package and its thread.
+                                if (threadProcDownload != null && threadProcDownload.IsAlive)
+                                {
+                                    return;
+                                }
                                 //2019.01.05 Download Last Deal
                                 CDirDeal.DeleteFileInForderPathByName(CUpgradeExeConfig.sUpgradeExeCfgPath, Application.ProductName, ".zip");
 

@@ -124,6 +124,9 @@ namespace DraraNo
             {
                 // 记录日志
                 LogManager.GetLogger(LOG_TAG).Info("Fail");
+                // The next check starts again from an empty list and totals.
+                downloadFileList.Clear();
+                G_lTotalSize = nDownloadedTotal = 0;
             }
 
             evtDownload.Set();
